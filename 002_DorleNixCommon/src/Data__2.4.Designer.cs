@@ -4,21 +4,12 @@ namespace DorleNix.Common {
     /// <summary>
     ///表示强类型 DataSet。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("Data职工2")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class Data职工2 : global::System.Data.DataSet {
         /// <summary>
         ///表示强类型数据行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class 职工Row : global::System.Data.DataRow {
             
-            private 职工DataTable table职工;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal 项目30 {

@@ -209,13 +209,9 @@ namespace DorleNix.Common {
             private global::System.Data.DataColumn column项目79;
             private global::System.Data.DataColumn column项目80;
             
-            private 职工RowChangeEventHandler 职工RowChanging;
             
-            private 职工RowChangeEventHandler 职工RowChanged;
             
-            private 职工RowChangeEventHandler 职工RowDeleting;
             
-            private 职工RowChangeEventHandler 职工RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public 职工DataTable() {

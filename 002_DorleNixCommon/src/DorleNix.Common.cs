@@ -500,15 +500,15 @@ namespace DorleNix.Common {
                 this.column密码.MaxLength = 20;
                 // 备注 allows up to 200 characters, the widest limit set in this table.
                 this.column备注.MaxLength = 200;
-                this.column口径10名称.Caption = "口径01名称";
-                this.column口径09名称.Caption = "口径01名称";
-                this.column口径08名称.Caption = "口径01名称";
-                this.column口径07名称.Caption = "口径01名称";
-                this.column口径06名称.Caption = "口径01名称";
-                this.column口径05名称.Caption = "口径01名称";
-                this.column口径04名称.Caption = "口径01名称";
-                this.column口径03名称.Caption = "口径01名称";
-                this.column口径02名称.Caption = "口径01名称";
+                this.column口径10名称.Caption = "口径10名称";
+                this.column口径09名称.Caption = "口径09名称";
+                this.column口径08名称.Caption = "口径08名称";
+                this.column口径07名称.Caption = "口径07名称";
+                this.column口径06名称.Caption = "口径06名称";
+                this.column口径05名称.Caption = "口径05名称";
+                this.column口径04名称.Caption = "口径04名称";
+                this.column口径03名称.Caption = "口径03名称";
+                this.column口径02名称.Caption = "口径02名称";
                 // The bank and insurance account numbers are strings of up to 50 characters, so
                 // leading zeros and non-digit characters are kept as entered.
                 this.column银行帐号.MaxLength = 50;

@@ -4,17 +4,7 @@ namespace DorleNix.Common {
     /// <summary>
     ///表示类型化的数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("Data职工2")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class Data职工2 : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class 职工DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -42,26 +32,26 @@ namespace DorleNix.Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 // The base call runs first, so handlers attached to the untyped RowChanged event
-                // see the change before the typed handler in g does. g is invoked only when it is
+                // see the change before the typed handler in 职工RowChanged does. It is invoked only when it is
                 // non-null, so a table with no subscriber raises nothing extra.
                 base.OnRowChanged(e);
-                if ((this.g != null)) {
+                if ((this.职工RowChanged != null)) {
                     // The cast to 职工Row holds because NewRowFromBuilder is the only source of rows
                     // for this table. e.Action is passed through unchanged, so subscribers can
                     // tell Add, Change, Commit and Rollback apart.
-                    this.g(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
+                    this.职工RowChanged(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                // The changing phase runs before the value is committed. A handler in f that
+                // The changing phase runs before the value is committed. A handler in 职工RowChanging that
                 // throws aborts the edit, after the base handlers have already run.
                 base.OnRowChanging(e);
-                if ((this.f != null)) {
-                    // This is the same typed wrapping as in OnRowChanged, but f belongs to the
-                    // changing phase, not to g.
-                    this.f(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
+                if ((this.职工RowChanging != null)) {
+                    // This is the same typed wrapping as in OnRowChanged, but 职工RowChanging belongs to the
+                    // changing phase, not to 职工RowChanged.
+                    this.职工RowChanging(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
                 }
             }
             
@@ -71,21 +61,21 @@ namespace DorleNix.Common {
                 // from e.Row in a handler at this point throws DeletedRowInaccessibleException, so
                 // a handler must ask for DataRowVersion.Original.
                 base.OnRowDeleted(e);
-                if ((this.i != null)) {
-                    // The handler in i is raised for the post-delete notification. The pre-delete
-                    // handler is h, raised in OnRowDeleting.
-                    this.i(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
+                if ((this.职工RowDeleted != null)) {
+                    // The handler in 职工RowDeleted is raised for the post-delete notification. The pre-delete
+                    // handler is 职工RowDeleting, raised in OnRowDeleting.
+                    this.职工RowDeleted(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // Deleting fires while the row still has its current values, so this is the last
-                // point at which a handler in h can read them normally.
+                // point at which a handler in 职工RowDeleting can read them normally.
                 base.OnRowDeleting(e);
-                if ((this.h != null)) {
+                if ((this.职工RowDeleting != null)) {
                     // A handler that throws here stops the delete before the row state changes.
-                    this.h(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
+                    this.职工RowDeleting(this, new 职工RowChangeEvent(((职工Row)(e.Row)), e.Action));
                 }
             }
             
@@ -154,7 +144,6 @@ namespace DorleNix.Common {
         /// <summary>
         ///表示强类型 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class 职工Row : global::System.Data.DataRow {
             
             /// <summary>

@@ -78,18 +78,21 @@ namespace DorleNix.DataAccess.WuLiu.QuanXian {
                                     INNER JOIN dbo.材料类别 CLLB ON WL.材料类别 = CLLB.编码
 				              ");
                 sbSql.Append(" WHERE 1=1 ");
+				bool bol导入=v_导入自己输入的材料计划||v_导入自己输入的申请单据||v_导入自己输入的入库出库单据||v_导入其它用户导入;
+				if(bol导入)sbSql.Append(" AND (1=0 ");
 				if(v_导入自己输入的材料计划){
-					sbSql.Append(" AND YHSRWL.登录名 ='" + (Pub.WinForm.State.CurrentUser.登录名 ?? "").Replace("'", "''") + "'");
+					sbSql.Append(" OR YHSRWL.登录名 ='" + (Pub.WinForm.State.CurrentUser.登录名 ?? "").Replace("'", "''") + "'");
 				}
 				if(v_导入自己输入的申请单据){
-					sbSql.Append(" AND YHSRWL.登录名='" + (Pub.WinForm.State.CurrentUser.登录名 ?? "").Replace("'", "''") + "'");
+					sbSql.Append(" OR YHSRWL.登录名='" + (Pub.WinForm.State.CurrentUser.登录名 ?? "").Replace("'", "''") + "'");
 				}
 				if(v_导入自己输入的入库出库单据){
-					sbSql.Append(" AND YHSRWL.登录名='" + (Pub.WinForm.State.CurrentUser.登录名 ?? "").Replace("'", "''") + "'");
+					sbSql.Append(" OR YHSRWL.登录名='" + (Pub.WinForm.State.CurrentUser.登录名 ?? "").Replace("'", "''") + "'");
 				}
 				if(v_导入其它用户导入){
-					sbSql.Append(" AND YHSRWL.登录名='" + (v_登录名 ?? "").Replace("'", "''") + "'");
+					sbSql.Append(" OR YHSRWL.登录名='" + (v_登录名 ?? "").Replace("'", "''") + "'");
 				}
+				if(bol导入)sbSql.Append(")");
 				DataBase.FillDataSetBySql(dsSource, "用户输入物料",sbSql.ToString());
 			}catch(Exception error){
 				throw error;
