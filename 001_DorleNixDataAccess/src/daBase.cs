@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Text;
 using Pub.DataAccessBase;
 
 namespace DorleNix.DataAccess {
@@ -14,6 +16,23 @@ namespace DorleNix.DataAccess {
 					dataBase = db;
 				}
 				return dataBase;
+			}
+		}
+
+		/// <summary>
+		/// 新 SQL 的查询条件，值作参数（@p0、@p1 …，按 参数 的顺序）：值含 LIKE 时（如 "LIKE 'ab%'"）按其模式匹配，否则按值相等。
+		/// </summary>
+		protected static void fn添加条件(StringBuilder sbSql, List<object> 参数, string 字段, string 值) {
+			值 = 值 ?? "";
+			int i = 值.ToUpper().IndexOf("LIKE");
+			if (i >= 0) {
+				string 模式 = 值.Substring(i + 4).Trim();
+				if (模式.Length >= 2 && 模式.StartsWith("'") && 模式.EndsWith("'")) 模式 = 模式.Substring(1, 模式.Length - 2).Replace("''", "'");
+				sbSql.Append(" AND " + 字段 + " LIKE @p" + 参数.Count);
+				参数.Add(模式);
+			} else {
+				sbSql.Append(" AND " + 字段 + " = @p" + 参数.Count);
+				参数.Add(值);
 			}
 		}
 
