@@ -5,7 +5,7 @@ using DorleNix.Common.ZiChan;
 
 using DorleNix.DataAccess.JiChu;
 using DorleNix.DataAccess.ZiChan;
-using Pub.WinForm.State;
+using static Pub.WinForm.State;
 
 namespace DorleNix.Sys
 {

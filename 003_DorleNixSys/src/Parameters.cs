@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using DorleNix.DataAccess;
 using Pub.WinForm;
-using Pub.WinForm.Controls;
 using Pub;
 using Pub.DataAccessBase;
 using DorleNix.Common.JiChu;
@@ -950,7 +949,7 @@ namespace DorleNix.Sys
 
                 if (str值 == "")
                 {
-                    throw new Exception("获取日结日期失败！");
+                    throw new Exception("获取月结月份失败！");
                 }
 
                 // Both sides are compared as fixed-width yyyyMM text, with month 3 padded to 03.
@@ -1155,9 +1154,8 @@ namespace DorleNix.Sys
 
                 ds部门 = da部门.fn用户管理部门(State.CurrentUser.登录名);
 
-                // If the user manages any department, the 部门编码 of the first returned row is used.
-                // With no rows the result is empty.
-                if (ds部门.Tables[0].Rows.Count > 0)
+                // Only a single managed department is returned. With none or several the result is empty.
+                if (ds部门.Tables[0].Rows.Count == 1)
                 {
                     str当前管理部门 = ds部门.部门.Rows[0]["部门编码"].ToString();
 

@@ -7,13 +7,14 @@ using Pub.WinForm;
 
 namespace DorleNix.WinUI {
 	static class Program {
-		/// <summary>程序入口：用户取自命令行或设置，连接数据库，填写当前用户，打开主窗口。</summary>
+		/// <summary>程序入口：用户取自命令行或设置，连接数据库，填写当前用户，读入系统配置，打开主窗口。</summary>
 		[STAThread]
 		static void Main(string[] args) {
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			try {
 				fn登录(args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["登录名"]);
+				Config.fn初始化系统配置();
 			} catch (Exception ex) {
 				MessageBox.Show("启动失败：\r\n" + ex.Message, "DorleNix", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
