@@ -105,7 +105,7 @@ namespace DorleNix.Sys
 				this.ds科目.Clear();
 				using(da科目 da = new da科目())
 				{
-					da.fn查询末级科目(编码,名称,查询码,"");
+					ds科目 = da.fn查询末级科目(编码,名称,查询码,"");
 					// Rebinds after the lookup. The designer has already set DataMember to "科目".
 					this.dataSource.DataSource = ds科目;
 				}
@@ -460,8 +460,8 @@ namespace DorleNix.Sys
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.grid数据);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-			this.KeyFieldName = "材料类别";
-			this.KeyTextFieldName = "材料类别名称";
+			this.KeyFieldName = "科目编码";
+			this.KeyTextFieldName = "科目名称";
 			this.MinimumSize = new System.Drawing.Size(539, 458);
 			this.Name = "Select科目";
 			this.SelectTable = this.grid数据;

@@ -34,12 +34,12 @@ namespace DorleNix.Sys
                 _filter.Append(" 1=1 ");
                 if (编码 != "")
                 {
-                    _filter.Append(" AND 编码 = '" + fn转义(编码.Trim(), false) + "'");
+                    _filter.Append(" AND 口径编码 = '" + fn转义(编码.Trim(), false) + "'");
                 }
 
                 if (名称 != "")
                 {
-                    _filter.Append(" AND 名称 LIKE '%" + fn转义(名称.Trim(), true) + "%'");
+                    _filter.Append(" AND 口径名称 LIKE '%" + fn转义(名称.Trim(), true) + "%'");
                 }
 
                 if (查询码 != "")

@@ -63,8 +63,8 @@ namespace DorleNix.Sys.WinControls
             {
                 this.dv = null;
             }
-            // Uses the all-departments cache, so dsBM is left untouched and F5 still opens on any
-            // previously loaded restricted set.
+            // Uses the all-departments cache, which F5's tree then checks against too.
+            this.dsBM = LocalData.ds全部部门;
             this.dv = new System.Data.DataView(LocalData.ds全部部门.部门, "", "", System.Data.DataViewRowState.CurrentRows);
             this.SetDisplaySource(this.dv);
 

@@ -52,14 +52,14 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
         /// </summary>
         private void InitializeComponent()
         {
-            this.imeValueStart = new DorleNix.Sys.WinControls.WuLiu.DataFilter.口径组合框();
+            this.imeValueStart = new DorleNix.Sys.WinControls.口径组合框();
             this.cmbValueStart = new System.Windows.Forms.ComboBox();
             this.ntbValueStart = new Pub.WinForm.NumericTextBoxX();
             this.datValueStart = new Pub.WinForm.DateTextBox();
             this.txtValueStart = new Pub.WinForm.TextBoxX();
             this.lblFields = new System.Windows.Forms.Label();
             this.lblUntil = new System.Windows.Forms.Label();
-            this.imeValueEnd = new DorleNix.Sys.WinControls.WuLiu.DataFilter.口径组合框();
+            this.imeValueEnd = new DorleNix.Sys.WinControls.口径组合框();
             this.cmbValueEnd = new System.Windows.Forms.ComboBox();
             this.ntbValueEnd = new Pub.WinForm.NumericTextBoxX();
             this.datValueEnd = new Pub.WinForm.DateTextBox();
@@ -269,6 +269,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             this.btnOK.Size = new System.Drawing.Size(56, 23);
             this.btnOK.TabIndex = 18;
             this.btnOK.Text = "确定(&O)";
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.UseVisualStyleBackColor = true;
             // 
             // frmBinary

@@ -49,6 +49,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             this.btnOK.Size = new System.Drawing.Size(56, 23);
             this.btnOK.TabIndex = 13;
             this.btnOK.Text = "确定(&O)";
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.UseVisualStyleBackColor = true;
             // 
             // imeValue
@@ -156,6 +157,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             this.btnDelete.Size = new System.Drawing.Size(56, 23);
             this.btnDelete.TabIndex = 14;
             this.btnDelete.Text = "删除(&D)";
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             this.btnDelete.UseVisualStyleBackColor = true;
             // 
             // btnAdd
@@ -166,6 +168,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             this.btnAdd.Size = new System.Drawing.Size(56, 23);
             this.btnAdd.TabIndex = 15;
             this.btnAdd.Text = "添加(&A)";
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             this.btnAdd.UseVisualStyleBackColor = true;
             // 
             // listView1
@@ -184,6 +187,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             this.btnClear.Size = new System.Drawing.Size(56, 23);
             this.btnClear.TabIndex = 17;
             this.btnClear.Text = "取消(&C)";
+            this.btnClear.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClear.UseVisualStyleBackColor = true;
             // 
             // frmMultiple

@@ -41,7 +41,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
                 {
                     // Throws if the combo box has no data source or nothing is selected, because
                     // SelectedValue is then null; ValidateControl only checks SelectedIndex.
-                    return cmbValue.SelectedText.Trim() + "&" + cmbValue.SelectedValue.ToString();
+                    return cmbValue.Text.Trim() + "&" + cmbValue.SelectedValue.ToString();
                 }
                 else if (mtbValue == m_SelectedControl)
                 {
