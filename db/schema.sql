@@ -168,3 +168,9 @@ CREATE TABLE 资产 (
     备注 varchar(200),
     状态 smallint NOT NULL DEFAULT 1
 );
+
+CREATE TABLE 精细化范围 (
+    项目 varchar(50) PRIMARY KEY,
+    最小值 numeric(5,0) NOT NULL DEFAULT 0,
+    最大值 numeric(5,0) NOT NULL DEFAULT 100
+);
