@@ -57,3 +57,206 @@ CREATE TABLE 用户输入物料 (
     材料编码 varchar(50) NOT NULL REFERENCES 物料,
     PRIMARY KEY (登录名, 材料编码)
 );
+
+-- 基础、部门、物流、资产、个人、明细各模块的查询表（003 的控件与选择窗口经 da 类读取）。
+CREATE TABLE 科目 (
+    科目编码 varchar(50) PRIMARY KEY,
+    科目名称 varchar(100) NOT NULL,
+    拼音 varchar(100),
+    级别 integer,
+    末级 smallint,
+    上级 varchar(50),
+    科目性质 varchar(50),
+    类别 varchar(50),
+    增减 varchar(50),
+    允许输入 smallint,
+    备注 varchar(200)
+);
+
+CREATE TABLE 用户科目 (
+    登录名 varchar(50) NOT NULL,
+    科目编码 varchar(50) NOT NULL,
+    PRIMARY KEY (登录名, 科目编码)
+);
+
+CREATE TABLE 部门科目 (
+    部门编码 varchar(50) NOT NULL,
+    科目编码 varchar(50) NOT NULL,
+    默认级别 integer,
+    PRIMARY KEY (部门编码, 科目编码)
+);
+
+CREATE TABLE 工程类别 (
+    编码 varchar(50) PRIMARY KEY,
+    名称 varchar(100) NOT NULL,
+    拼音 varchar(100)
+);
+
+CREATE TABLE 基准工程 (
+    基准编码 varchar(50) PRIMARY KEY,
+    工程名称 varchar(100) NOT NULL,
+    拼音 varchar(100),
+    工程描述 varchar(200),
+    工程类别 varchar(50)
+);
+
+CREATE TABLE 工程 (
+    工程编码 varchar(50) PRIMARY KEY,
+    工程名称 varchar(100) NOT NULL,
+    拼音 varchar(100),
+    级别 integer,
+    末级 smallint,
+    上级 varchar(50),
+    工程类别 varchar(50),
+    工程量 numeric(18,4),
+    工程量单位 varchar(20),
+    描述 varchar(200),
+    基准编码 varchar(50),
+    备注 varchar(200),
+    工程状态 varchar(10)
+);
+
+CREATE TABLE 部门工程 (
+    部门编码 varchar(50) NOT NULL,
+    工程编码 varchar(50) NOT NULL,
+    PRIMARY KEY (部门编码, 工程编码)
+);
+
+CREATE TABLE 工程科目对照 (
+    工程编码 varchar(50) NOT NULL,
+    科目编码 varchar(50) NOT NULL,
+    单价 numeric(18,4),
+    PRIMARY KEY (工程编码, 科目编码)
+);
+
+CREATE TABLE 绩效指标 (
+    编码 varchar(50) PRIMARY KEY,
+    名称 varchar(100) NOT NULL,
+    拼音 varchar(100)
+);
+
+CREATE TABLE 部门类别 (
+    编码 varchar(50) PRIMARY KEY,
+    名称 varchar(100) NOT NULL,
+    拼音 varchar(100)
+);
+
+CREATE TABLE 职工 (
+    职工编码 varchar(20) PRIMARY KEY,
+    职工姓名 varchar(20) NOT NULL,
+    拼音 varchar(20),
+    性别 varchar(2),
+    工作部门 varchar(20) NOT NULL,
+    在册部门 varchar(20) NOT NULL,
+    是否在岗 smallint
+);
+
+CREATE TABLE 工作地点 (
+    编码 varchar(50) PRIMARY KEY,
+    名称 varchar(100) NOT NULL,
+    拼音 varchar(100)
+);
+
+CREATE TABLE 用户仓库 (
+    登录名 varchar(50) NOT NULL,
+    仓库编码 varchar(50) NOT NULL,
+    管理 smallint,
+    查询 smallint,
+    申请 smallint,
+    PRIMARY KEY (登录名, 仓库编码)
+);
+
+CREATE TABLE 仓库货位 (
+    仓库编码 varchar(50) NOT NULL,
+    货位编码 varchar(50) NOT NULL,
+    货位说明 varchar(200),
+    PRIMARY KEY (仓库编码, 货位编码)
+);
+
+CREATE TABLE 库存 (
+    仓库编码 varchar(50) NOT NULL,
+    材料编码 varchar(50) NOT NULL,
+    库存数量 numeric(18,4),
+    库存单价 numeric(18,4),
+    PRIMARY KEY (仓库编码, 材料编码)
+);
+
+CREATE TABLE 材料计划明细 (
+    计划ID integer NOT NULL,
+    材料编码 varchar(50) NOT NULL,
+    数量 numeric(18,4),
+    PRIMARY KEY (计划ID, 材料编码)
+);
+
+CREATE TABLE 申领单 (
+    单据编号 varchar(50) PRIMARY KEY,
+    登录名 varchar(50),
+    部门编码 varchar(50),
+    仓库编码 varchar(50),
+    料单状态 varchar(20)
+);
+
+CREATE TABLE 业务员 (
+    ID integer PRIMARY KEY,
+    编码 varchar(50) NOT NULL,
+    名称 varchar(50) NOT NULL,
+    拼音 varchar(50),
+    部门编码 varchar(50)
+);
+
+CREATE TABLE 供应商 (
+    供应商ID integer PRIMARY KEY,
+    供应商号 varchar(50) NOT NULL,
+    供应商名 varchar(100) NOT NULL,
+    拼音码 varchar(100),
+    部门编码 varchar(50)
+);
+
+CREATE TABLE 单据类型 (
+    单据编码 varchar(20) PRIMARY KEY,
+    单据名称 varchar(50) NOT NULL,
+    拼音 varchar(50),
+    出入类别 integer,
+    前缀 varchar(10),
+    分隔符 varchar(5),
+    长度 integer,
+    规则 varchar(50)
+);
+
+CREATE TABLE 资产类别 (
+    编码 varchar(50) PRIMARY KEY,
+    名称 varchar(100) NOT NULL,
+    拼音 varchar(100),
+    大类 varchar(10)
+);
+
+CREATE TABLE 用户资产类别 (
+    登录名 varchar(50) NOT NULL,
+    资产类别编码 varchar(50) NOT NULL,
+    PRIMARY KEY (登录名, 资产类别编码)
+);
+
+CREATE TABLE 资产清查编码 (
+    编码 varchar(50) PRIMARY KEY,
+    名称 varchar(100) NOT NULL,
+    拼音 varchar(100),
+    末级 smallint
+);
+
+CREATE TABLE 出勤类别 (
+    出勤编码 varchar(50) PRIMARY KEY,
+    出勤名称 varchar(100) NOT NULL,
+    拼音 varchar(100)
+);
+
+CREATE TABLE 出勤地点 (
+    地点编码 varchar(50) PRIMARY KEY,
+    地点名称 varchar(100) NOT NULL,
+    拼音 varchar(100)
+);
+
+CREATE TABLE 材料员仓库对照 (
+    操作员 varchar(50) NOT NULL,
+    大类 varchar(50) NOT NULL,
+    PRIMARY KEY (操作员, 大类)
+);
