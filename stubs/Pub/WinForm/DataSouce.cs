@@ -1,0 +1,38 @@
+// Stand-in for the in-house framework Pub (Pub.WinForm.DataSouce), which cannot be had: a BindingSource that names its DataTable.
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+namespace Pub.WinForm
+{
+    public class DataSouce : BindingSource
+    {
+        private BindingSource _inner;
+
+        public DataSouce() { }
+
+        public DataSouce(IContainer container) : base(container) { }
+
+        /// <summary>The binding source that holds the rows; itself unless set to another one.</summary>
+        public BindingSource InnerBindingSource
+        {
+            get { return _inner ?? this; }
+            set { _inner = value == this ? null : value; }
+        }
+
+        /// <summary>The table behind the binding (DataSet and member, DataTable, DataView or another binding source); null if none.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataTable DataTable
+        {
+            get { return fn表(InnerBindingSource.List); }
+        }
+
+        private static DataTable fn表(IList list)
+        {
+            if (list is DataView view) return view.Table;
+            if (list is BindingSource source) return fn表(source.List);
+            return null;
+        }
+    }
+}
