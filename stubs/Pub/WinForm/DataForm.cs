@@ -1,0 +1,145 @@
+// Stand-in for the in-house framework Pub (Pub.WinForm.DataForm), which cannot be had: a data form driven by a DataToolSctrip.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+namespace Pub.WinForm
+{
+    /// <summary>
+    /// The tool bar's buttons only raise this form's events (and move between rows); the forms do the work themselves.
+    /// </summary>
+    public class DataForm : FormEx
+    {
+        public delegate void DataFormCancelEventHandler(object sender, DataFormCancelEventArgs e);
+
+        /// <summary>The form's binding source; the designers bind the controls to it.</summary>
+        protected DataSouce dataSource;
+
+        private DataMode _dataMode;
+        private DataToolSctrip _toolStrip;
+
+        public event EventHandler InitializeDataForm;
+        public event EventHandler DataQuerying;
+        public event EventHandler DataAddingNew;
+        public event EventHandler DataEditing;
+        public event EventHandler DataDeleting;
+        public event EventHandler DataViewing;
+        public event DataFormCancelEventHandler DataSaving;
+        public event EventHandler AfterDataModeChanged;
+
+        public DataForm()
+        {
+            dataSource = new DataSouce();
+            dataSource.PositionChanged += (s, e) => fn显示记录位置();
+            dataSource.ListChanged += (s, e) => fn显示记录位置();
+        }
+
+        /// <summary>
+        /// The form's binding source. Setting it makes the form work on the caller's rows: the form's own binding source is
+        /// chained to the given one, so the designer's bindings stay and changes show in the caller's list.
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataSouce DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (value == null || value == dataSource) return;
+                dataSource.DataSource = value;
+                if (dataSource.DataMember != "") dataSource.DataMember = "";
+            }
+        }
+
+        /// <summary>Set before the form is shown; every set raises AfterDataModeChanged.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataMode DataMode
+        {
+            get { return _dataMode; }
+            set
+            {
+                _dataMode = value;
+                AfterDataModeChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>The binding source's position; a value outside the rows (e.g. -1 before data exists) is ignored.</summary>
+        [DefaultValue(-1)]
+        public int CurrentRecordPosition
+        {
+            get { return dataSource.Position; }
+            set { if (value >= 0 && value < dataSource.Count) dataSource.Position = value; }
+        }
+
+        public DataToolSctrip DataToolStrip
+        {
+            get { return _toolStrip; }
+            set
+            {
+                if (_toolStrip != null) _toolStrip.fn默认处理 = null;
+                _toolStrip = value;
+                if (_toolStrip != null) _toolStrip.fn默认处理 = fn工具条;
+                fn显示记录位置();
+            }
+        }
+
+        /// <summary>A re-entrancy flag for the forms' own handlers.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool EventLock { get; set; }
+
+        /// <summary>Ends the current edit; true when the table behind the form has pending changes.</summary>
+        public bool HasChanges()
+        {
+            dataSource.EndEdit();
+            DataTable table = dataSource.DataTable;
+            return table != null && table.GetChanges() != null;
+        }
+
+        /// <summary>After a save: accepts the changes of the table behind the form, so HasChanges() is false.</summary>
+        public void AcceptChanges()
+        {
+            dataSource.EndEdit();
+            dataSource.DataTable?.AcceptChanges();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!DesignMode) InitializeDataForm?.Invoke(this, EventArgs.Empty);
+            base.OnLoad(e);
+        }
+
+        private void fn显示记录位置()
+        {
+            _toolStrip?.fn显示记录位置(dataSource.Position + 1, dataSource.Count);
+        }
+
+        /// <summary>A tool bar click no handler marked Handled.</summary>
+        private void fn工具条(string name)
+        {
+            switch (name)
+            {
+                case "tool查询": DataQuerying?.Invoke(this, EventArgs.Empty); break;
+                case "tool添加": DataMode = DataMode.AddingNew; DataAddingNew?.Invoke(this, EventArgs.Empty); break;
+                case "tool修改": DataMode = DataMode.Editing; DataEditing?.Invoke(this, EventArgs.Empty); break;
+                case "tool删除": DataMode = DataMode.Deleting; DataDeleting?.Invoke(this, EventArgs.Empty); break;
+                case "tool查看": DataMode = DataMode.Viewing; DataViewing?.Invoke(this, EventArgs.Empty); break;
+                case "tool保存":
+                    dataSource.EndEdit();
+                    DataSaving?.Invoke(this, new DataFormCancelEventArgs());
+                    break;
+                case "tool取消": dataSource.CancelEdit(); break;
+                case "tool关闭": Close(); break;
+                case "tool首记录": dataSource.MoveFirst(); break;
+                case "tool前记录": dataSource.MovePrevious(); break;
+                case "tool下记录": dataSource.MoveNext(); break;
+                case "tool末记录": dataSource.MoveLast(); break;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) dataSource.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
