@@ -1,0 +1,244 @@
+// Stand-in for the in-house framework Pub (Pub.WinForm.DataTableEditor), which cannot be had: the program's data grid.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Pub.WinForm
+{
+    public class DataTableEditor : DataGridView
+    {
+        private readonly List<KeyValuePair<DataGridViewColumn, bool>> sortColumns = new List<KeyValuePair<DataGridViewColumn, bool>>();
+        private int deleteBatch;
+        private bool deleteAllowed;
+        private Label totalPanel;
+        private bool totalCount, totalSum, totalsPending;
+        private string[] totalColumns = new string[0];
+        private int columnTitleHeight = 23;
+
+        /// <summary>Ctrl + header click adds the column to the sort (a plain click sorts by that column alone).</summary>
+        public bool AllowMutiColumnSort { get; set; }
+
+        /// <summary>Numeric and date columns are aligned and formatted whenever the data is bound.</summary>
+        public bool AutoSetColumnsFormat { get; set; } = true;
+
+        /// <summary>Whether the user may change column formats; no format dialog is offered here.</summary>
+        public bool CanSettingFormat { get; set; }
+
+        public bool EnterToTab { get; set; }
+
+        /// <summary>Set while the grid itself updates (formats its columns); callers skip their handlers then.</summary>
+        public bool EventLock { get; set; }
+
+        /// <summary>No editing, adding or deleting by the user; selecting and copying stay possible.</summary>
+        public bool SafeReadOnly { get; set; }
+
+        public bool WarningDeleteRows { get; set; } = true;
+
+        public Color ReadOnlyColumnColor { get; set; } = Color.Moccasin;
+
+        // Header texts for printing and extra header rows: kept for the callers, no printing here.
+        public string PrintBeginDateString { get; set; } = "";
+        public string PrintDepartmentName { get; set; } = "";
+        public string PrintEndDateString { get; set; } = "";
+        public string[] TitleHeads { get; set; } = new string[0];
+
+        /// <summary>Height of the column headers.</summary>
+        public int ColumnTitleHeight
+        {
+            get { return columnTitleHeight; }
+            set
+            {
+                columnTitleHeight = value;
+                if (ColumnHeadersHeightSizeMode != DataGridViewColumnHeadersHeightSizeMode.AutoSize && value > 0) ColumnHeadersHeight = value;
+            }
+        }
+
+        /// <summary>True when at least one data row (not the new-row line) is shown.</summary>
+        [Browsable(false)]
+        public bool HasData => Rows.Cast<DataGridViewRow>().Any(r => !r.IsNewRow);
+
+        public void ReSetColumnsFormat(bool resizeColumns)
+        {
+            bool locked = EventLock;
+            EventLock = true;
+            try { FormatColumns(this, resizeColumns, ReadOnlyColumnColor); }
+            finally { EventLock = locked; }
+        }
+
+        /// <summary>Right-aligns numbers (two decimals for non-integers), formats dates, colours read-only columns of an editable grid; optionally fits widths to the shown cells.</summary>
+        internal static void FormatColumns(DataGridView grid, bool resizeColumns, Color readOnlyColor)
+        {
+            PropertyDescriptorCollection properties = null;
+            if (grid.DataSource != null && grid.BindingContext != null)
+                properties = (grid.BindingContext[grid.DataSource, grid.DataMember] as CurrencyManager)?.GetItemProperties();
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                Type type = column.ValueType;
+                if (column.DataPropertyName != "" && properties?.Find(column.DataPropertyName, true) is PropertyDescriptor p) type = p.PropertyType;
+                DataGridViewCellStyle style = column.DefaultCellStyle;
+                TypeCode code = type == null ? TypeCode.Empty : Type.GetTypeCode(type);
+                if (code >= TypeCode.SByte && code <= TypeCode.Decimal)
+                {
+                    style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    if (string.IsNullOrEmpty(style.Format) && code >= TypeCode.Single) style.Format = "N2";
+                }
+                else if (code == TypeCode.DateTime && string.IsNullOrEmpty(style.Format))
+                {
+                    style.Format = "yyyy-MM-dd";
+                }
+                if (!grid.ReadOnly && column.ReadOnly) style.BackColor = readOnlyColor;
+            }
+            if (resizeColumns) grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+        }
+
+        /// <summary>Shows a line under the grid with the row count (showCount) and the sums (showSum) of the given columns (none given: every numeric column).</summary>
+        public void SetTotalPanelVisable(bool visible, bool showCount, bool showSum, string[] columns)
+        {
+            totalCount = showCount;
+            totalSum = showSum;
+            totalColumns = columns ?? new string[0];
+            if (visible && totalPanel == null)
+            {
+                totalPanel = new Label { AutoSize = false, Height = Font.Height + 8, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = BorderStyle.FixedSingle, BackColor = SystemColors.Info };
+                Control host = Parent ?? this;
+                if (Dock != DockStyle.None || host == this)
+                {
+                    totalPanel.Dock = DockStyle.Bottom;
+                    host.Controls.Add(totalPanel);
+                    if (host != this) totalPanel.SendToBack();  // docked before the grid, so the grid fills what is left
+                }
+                else
+                {
+                    Height -= totalPanel.Height;
+                    totalPanel.SetBounds(Left, Bottom, Width, totalPanel.Height);
+                    totalPanel.Anchor = (Anchor & AnchorStyles.Bottom) != 0 ? Anchor & ~AnchorStyles.Top : Anchor;
+                    host.Controls.Add(totalPanel);
+                }
+            }
+            if (totalPanel != null) totalPanel.Visible = visible;
+            UpdateTotals();
+        }
+
+        private void UpdateTotals()
+        {
+            totalsPending = false;
+            if (totalPanel == null || !totalPanel.Visible) return;
+            List<DataGridViewRow> rows = Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+            string text = "合计";
+            if (totalCount) text += "    行数：" + rows.Count;
+            if (totalSum)
+            {
+                foreach (DataGridViewColumn column in Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex))
+                {
+                    bool wanted = totalColumns.Length > 0
+                        ? totalColumns.Contains(column.Name) || totalColumns.Contains(column.DataPropertyName)
+                        : column.Visible && column.DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleRight;
+                    if (!wanted) continue;
+                    decimal sum = 0;
+                    foreach (DataGridViewRow row in rows)
+                    {
+                        object v = row.Cells[column.Index].Value;
+                        if (v != null && v != DBNull.Value && decimal.TryParse(v.ToString(), out decimal d)) sum += d;
+                    }
+                    text += "    " + column.HeaderText + "：" + sum.ToString("N2");
+                }
+            }
+            totalPanel.Text = text;
+        }
+
+        private void TotalsChanged()
+        {
+            if (totalPanel == null || totalsPending) return;
+            totalsPending = true;
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)UpdateTotals);
+            else UpdateTotals();
+        }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            if (AutoSetColumnsFormat) ReSetColumnsFormat(false);
+            base.OnDataBindingComplete(e);
+            TotalsChanged();
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            TotalsChanged();
+        }
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            base.OnRowsAdded(e);
+            TotalsChanged();
+        }
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            TotalsChanged();
+        }
+
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            DataGridViewColumn column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex] : null;
+            object list = DataSource == null || BindingContext == null ? null : (BindingContext[DataSource, DataMember] as CurrencyManager)?.List;
+            if (!AllowMutiColumnSort || (ModifierKeys & Keys.Control) == 0 || column == null || column.DataPropertyName == ""
+                || column.SortMode == DataGridViewColumnSortMode.NotSortable || !(list is BindingSource || list is DataView))
+            {
+                sortColumns.Clear();
+                base.OnColumnHeaderMouseClick(e);
+                return;
+            }
+            if (sortColumns.Count == 0 && SortedColumn != null && SortedColumn != column && SortedColumn.DataPropertyName != "")
+                sortColumns.Add(new KeyValuePair<DataGridViewColumn, bool>(SortedColumn, SortOrder == SortOrder.Descending));
+            int at = sortColumns.FindIndex(s => s.Key == column);
+            if (at >= 0) sortColumns[at] = new KeyValuePair<DataGridViewColumn, bool>(column, !sortColumns[at].Value);
+            else sortColumns.Add(new KeyValuePair<DataGridViewColumn, bool>(column, false));
+            string sort = string.Join(",", sortColumns.Select(s => "[" + s.Key.DataPropertyName + "]" + (s.Value ? " DESC" : " ASC")));
+            if (list is BindingSource source) source.Sort = sort;
+            else ((DataView)list).Sort = sort;
+            foreach (var s in sortColumns) s.Key.HeaderCell.SortGlyphDirection = s.Value ? SortOrder.Descending : SortOrder.Ascending;
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (SafeReadOnly) e.Cancel = true;
+            base.OnCellBeginEdit(e);
+        }
+
+        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        {
+            if (deleteBatch == 0)
+            {
+                deleteBatch = Math.Max(1, SelectedRows.Count);
+                deleteAllowed = !SafeReadOnly && (!WarningDeleteRows || Msg.Question("真的要删除选中的 " + deleteBatch + " 行吗？") == DialogResult.Yes);
+            }
+            deleteBatch--;
+            if (!deleteAllowed) e.Cancel = true;
+            base.OnUserDeletingRow(e);
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (EnterToTab && (keyData & ~Keys.Shift) == Keys.Enter) return ProcessTabKey(Keys.Tab | (keyData & Keys.Shift));
+            return base.ProcessDialogKey(keyData);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (EnterToTab && (e.KeyData & ~Keys.Shift) == Keys.Enter) return ProcessTabKey(Keys.Tab | (e.KeyData & Keys.Shift));
+            return base.ProcessDataGridViewKey(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && totalPanel != null && totalPanel.Parent != this) totalPanel.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}

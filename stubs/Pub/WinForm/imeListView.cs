@@ -1,0 +1,304 @@
+// Stand-in for the in-house framework Pub (Pub.WinForm.imeListView), which cannot be had: a text box that drops down the matching rows of DisplaySource.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Pub.WinForm
+{
+    /// <summary>
+    /// Typing filters the rows of DisplaySource (on BlurColumnName, the code and the name); choosing a row sets ValueText
+    /// (its DisplayValueTextColumnName) and Text (its DisplayTextColumnName). Subclasses override OnKeyDown without calling
+    /// base, so the list keys are taken in ProcessCmdKey and the filtering in OnTextChanged.
+    /// </summary>
+    public class imeListView : TextBox
+    {
+        private DataView source;
+        private string valueText = "";
+        private DataRow dataRow;
+        private bool settingText;
+        private ListView list;
+
+        public string[] ColumnNames { get; set; } = new string[0];
+        public string[] ColumnTexts { get; set; } = new string[0];
+        public int[] ColumnWidths { get; set; } = new int[0];
+        public string BlurColumnName { get; set; } = "";
+        public string DisplayTextColumnName { get; set; } = "";
+        public string DisplayValueTextColumnName { get; set; } = "";
+        public string BindingTextColumnName { get; set; } = "";
+        public string BindingValueTextColumnName { get; set; } = "";
+
+        /// <summary>Rows visible in the drop-down.</summary>
+        public int DisplayLines { get; set; } = 8;
+
+        /// <summary>Size of the drop-down; empty = the column widths by DisplayLines rows.</summary>
+        public Size DisplaySize { get; set; }
+
+        /// <summary>When false, leaving without a chosen row is refused.</summary>
+        public bool AllowEmpty { get; set; } = true;
+
+        /// <summary>True when the control edits a grid cell (DataGridViewListViewColumn).</summary>
+        public bool ApplyEditingControl { get; set; }
+
+        public event EventHandler ValueTextChanged;
+
+        private string TextColumn => DisplayTextColumnName != "" ? DisplayTextColumnName : BindingTextColumnName;
+        private string ValueColumn => DisplayValueTextColumnName != "" ? DisplayValueTextColumnName : BindingValueTextColumnName;
+
+        [ReadOnly(true)]
+        public object DisplaySource
+        {
+            get { return source; }
+            set { SetDisplaySource(value as DataView ?? (value as DataTable)?.DefaultView); }
+        }
+
+        /// <summary>Sets the rows to choose from and looks the current ValueText up in them again.</summary>
+        public void SetDisplaySource(DataView view)
+        {
+            HideList();
+            source = view;
+            if (valueText != "") ValueText = valueText;
+        }
+
+        /// <summary>The chosen code, "" when none. Setting it looks the row up and shows its name.</summary>
+        public string ValueText
+        {
+            get { return valueText; }
+            set
+            {
+                string v = value ?? "";
+                DataRow row = v == "" ? null : FindRow(ValueColumn, v);
+                SetChosen(v, row, row != null ? Cell(row, TextColumn) : v == "" ? "" : Text);
+            }
+        }
+
+        /// <summary>The chosen row of DisplaySource, null when none.</summary>
+        [Browsable(false)]
+        public DataRow DataRow
+        {
+            get { return dataRow; }
+            set
+            {
+                if (value == null) dataRow = null;
+                else SetChosen(Cell(value, ValueColumn), value, Cell(value, TextColumn));
+            }
+        }
+
+        protected bool ListVisible => list != null && list.Visible;
+
+        protected virtual void OnValueTextChanged(EventArgs e)
+        {
+            ValueTextChanged?.Invoke(this, e);
+        }
+
+        private static string Cell(DataRow row, string column)
+        {
+            return column != "" && row.Table.Columns.Contains(column) ? ConvertEx.ToString(row[column]) : "";
+        }
+
+        private DataRow FindRow(string column, string value)
+        {
+            if (source == null || column == "" || !source.Table.Columns.Contains(column)) return null;
+            foreach (DataRowView rv in source)
+                if (string.Equals(Cell(rv.Row, column), value, StringComparison.OrdinalIgnoreCase)) return rv.Row;
+            return null;
+        }
+
+        private void SetChosen(string value, DataRow row, string text)
+        {
+            bool changed = value != valueText;
+            valueText = value;  // before Text, so TextChanged handlers see the new value
+            dataRow = row;
+            settingText = true;
+            try { Text = text; }
+            finally { settingText = false; }
+            if (changed) OnValueTextChanged(EventArgs.Empty);
+        }
+
+        private void Choose(DataRow row)
+        {
+            SetChosen(Cell(row, ValueColumn), row, Cell(row, TextColumn));
+            HideList();
+            SelectAll();
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!settingText)
+            {
+                if (valueText != "")
+                {
+                    valueText = "";
+                    dataRow = null;
+                    OnValueTextChanged(EventArgs.Empty);
+                }
+                if (Focused && !ReadOnly) ShowList(false);
+            }
+            base.OnTextChanged(e);
+        }
+
+        /// <summary>Rows matching the typed text (all rows when empty or when asked for all).</summary>
+        private DataRow[] Matches(bool all)
+        {
+            string text = Text.Trim();
+            var rows = new System.Collections.Generic.List<DataRow>();
+            if (source == null) return rows.ToArray();
+            foreach (DataRowView rv in source)
+            {
+                if (all || text == "" || Contains(rv.Row, BlurColumnName, text) || Contains(rv.Row, ValueColumn, text) || Contains(rv.Row, TextColumn, text))
+                    rows.Add(rv.Row);
+            }
+            return rows.ToArray();
+        }
+
+        private static bool Contains(DataRow row, string column, string text)
+        {
+            return Cell(row, column).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        private void ShowList(bool all)
+        {
+            Form form = FindForm();
+            DataRow[] rows = Matches(all);
+            if (form == null || rows.Length == 0 || ColumnNames == null || ColumnNames.Length == 0)
+            {
+                HideList();
+                return;
+            }
+            if (list == null)
+            {
+                list = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, HideSelection = false, MultiSelect = false, TabStop = false, Visible = false };
+                list.MouseClick += (s, e) =>
+                {
+                    ListViewItem item = list.GetItemAt(e.X, e.Y);
+                    if (item == null) return;
+                    Choose((DataRow)item.Tag);
+                    Focus();
+                };
+                list.Leave += (s, e) => { if (!Focused) HideList(); };
+            }
+            if (list.Parent != form) form.Controls.Add(list);
+
+            list.BeginUpdate();
+            list.Columns.Clear();
+            int width = 0;
+            for (int i = 0; i < ColumnNames.Length; i++)
+            {
+                int w = ColumnWidths != null && i < ColumnWidths.Length ? ColumnWidths[i] : 80;
+                list.Columns.Add(ColumnTexts != null && i < ColumnTexts.Length ? ColumnTexts[i] : ColumnNames[i], w);
+                width += w;
+            }
+            list.Items.Clear();
+            int selected = 0;
+            foreach (DataRow row in rows)
+            {
+                var item = new ListViewItem(Cell(row, ColumnNames[0])) { Tag = row };
+                for (int i = 1; i < ColumnNames.Length; i++) item.SubItems.Add(Cell(row, ColumnNames[i]));
+                if (row == dataRow) selected = list.Items.Count;
+                list.Items.Add(item);
+            }
+            list.EndUpdate();
+
+            Size size = DisplaySize;
+            if (size.Width <= 0 || size.Height <= 0)
+                size = new Size(Math.Max(width + SystemInformation.VerticalScrollBarWidth + 4, Width), (DisplayLines + 1) * (Font.Height + 5) + 4);
+            Point at = form.PointToClient(PointToScreen(new Point(0, Height)));
+            if (at.Y + size.Height > form.ClientSize.Height && at.Y - Height - size.Height >= 0) at.Y -= Height + size.Height;
+            list.Bounds = new Rectangle(at, size);
+            list.Visible = true;
+            list.BringToFront();
+            SelectItem(list.Items[selected]);
+        }
+
+        private void SelectItem(ListViewItem item)
+        {
+            item.Selected = true;
+            item.Focused = true;
+            item.EnsureVisible();
+        }
+
+        private void HideList()
+        {
+            if (list != null) list.Visible = false;
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            bool open = ListVisible && list.Items.Count > 0;
+            switch (keyData)
+            {
+                case Keys.Down:
+                case Keys.Up:
+                case Keys.PageDown:
+                case Keys.PageUp:
+                    if (!open)
+                    {
+                        if (keyData != Keys.Down || ReadOnly) break;
+                        ShowList(valueText != "");
+                        return true;
+                    }
+                    int step = keyData == Keys.Down ? 1 : keyData == Keys.Up ? -1 : keyData == Keys.PageDown ? DisplayLines : -DisplayLines;
+                    int index = list.SelectedIndices.Count > 0 ? list.SelectedIndices[0] : -1;
+                    SelectItem(list.Items[Math.Max(0, Math.Min(list.Items.Count - 1, index + step))]);
+                    return true;
+                case Keys.Enter:
+                    if (open && list.SelectedItems.Count > 0)
+                    {
+                        Choose((DataRow)list.SelectedItems[0].Tag);
+                        return true;
+                    }
+                    break;
+                case Keys.Escape:
+                    if (ListVisible)
+                    {
+                        HideList();
+                        return true;
+                    }
+                    break;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Typed text without a chosen row: take the row whose code or name it is, or the only matching row.</summary>
+        protected void ChooseTypedRow()
+        {
+            if (valueText != "" || Text.Trim() == "" || source == null) return;
+            DataRow row = FindRow(ValueColumn, Text.Trim()) ?? FindRow(TextColumn, Text.Trim());
+            if (row == null)
+            {
+                DataRow[] rows = Matches(false);
+                if (rows.Length == 1) row = rows[0];
+            }
+            if (row != null) Choose(row);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (list != null && !list.Focused && !Focused) HideList(); });
+            base.OnLeave(e);
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (e.Cancel || ReadOnly || !Enabled) return;
+            ChooseTypedRow();
+            if (!AllowEmpty && valueText == "")
+            {
+                Msg.Warning("请从列表中选择！");
+                e.Cancel = true;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && list != null)
+            {
+                list.Dispose();
+                list = null;
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
