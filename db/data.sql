@@ -101,3 +101,17 @@ INSERT INTO 系统配置 (参数, 参数值, 备注) VALUES
     ('新材料编码', '', '新材料的编码');
 
 INSERT INTO 精细化范围 (项目, 最小值, 最大值) VALUES ('材料', 0, 100), ('工资', 0, 100), ('费用', 0, 100);
+
+-- Assets: the root category and the asset statuses; projects: the project categories.
+INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 输入码, 查询码, 级别, 末级, 上级, 记租赁费)
+    VALUES ('01', '01', '资产', 'ZC', '资产ZC', 1, 1, NULL, false);
+INSERT INTO ZC资产状态树 (资产状态ID, 资产状态编码, 资产状态名称, 输入码, 查询码, 级别, 末级, 上级) VALUES
+    ('01', '01', '在用', 'ZY', '在用ZY', 1, 1, NULL),
+    ('02', '02', '闲置', 'XZ', '闲置XZ', 1, 1, NULL),
+    ('03', '03', '维修', 'WX', '维修WX', 1, 1, NULL),
+    ('04', '04', '报废', 'BF', '报废BF', 1, 1, NULL);
+INSERT INTO 工程类别 (编码, 名称, 拼音) VALUES
+    ('01', '掘进工程', 'JJGC'),
+    ('02', '回采工程', 'HCGC'),
+    ('03', '安装工程', 'AZGC'),
+    ('04', '维修工程', 'WXGC');

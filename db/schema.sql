@@ -174,3 +174,156 @@ CREATE TABLE 精细化范围 (
     最小值 numeric(5,0) NOT NULL DEFAULT 0,
     最大值 numeric(5,0) NOT NULL DEFAULT 100
 );
+
+-- Assets (资产类别维护, 资产状态维护, 资产卡片列表, 资产卡片). IDs are hierarchical codes, 2 characters a level.
+CREATE TABLE ZC资产类别树 (
+    资产类别ID varchar(50) PRIMARY KEY,
+    资产类别编码 varchar(50),
+    资产类别名称 varchar(100),
+    输入码 varchar(100),
+    查询码 varchar(200),
+    级别 smallint,
+    末级 smallint NOT NULL DEFAULT 1,
+    上级 varchar(50),
+    科目编码 varchar(50),
+    备注 varchar(200),
+    记租赁费 boolean NOT NULL DEFAULT false
+);
+
+-- Attributes of a category (数据类型 字符, 数值 or 日期); a category also shows its ancestors' attributes.
+CREATE TABLE ZC资产类别属性 (
+    资产类别ID varchar(50) NOT NULL,
+    属性ID integer NOT NULL,
+    属性名称 varchar(50),
+    数据类型 varchar(10),
+    PRIMARY KEY (资产类别ID, 属性ID)
+);
+
+CREATE TABLE ZC资产状态树 (
+    资产状态ID varchar(50) PRIMARY KEY,
+    资产状态编码 varchar(50),
+    资产状态名称 varchar(100),
+    输入码 varchar(100),
+    查询码 varchar(200),
+    级别 smallint,
+    末级 smallint NOT NULL DEFAULT 1,
+    上级 varchar(50),
+    备注 varchar(200)
+);
+
+-- Asset cards; a new 资产ID is MAX(资产ID)+1 (da资产列表.fn更新ZC资产).
+CREATE TABLE ZC资产 (
+    资产ID integer PRIMARY KEY,
+    资产编码 varchar(50),
+    资产名称 varchar(100),
+    资产类别ID varchar(50),
+    输入码 varchar(100),
+    查询码 varchar(200),
+    资产简称 varchar(100),
+    规格型号 varchar(100),
+    计量单位 varchar(20),
+    备注 varchar(200),
+    出厂编号 varchar(50),
+    重量 varchar(50),
+    生产厂家 varchar(100),
+    出厂日期 timestamp,
+    入账日期 timestamp,
+    增加依据 varchar(100),
+    是否有MA标志 boolean NOT NULL DEFAULT false,
+    MA证编号 varchar(50),
+    管理类别 varchar(50),
+    隶属单位 varchar(100),
+    防爆证号 varchar(50),
+    许可证号 varchar(50),
+    安全标准 varchar(100),
+    主要附件 varchar(200),
+    附机名称 varchar(100),
+    附机编号 varchar(50),
+    附机型号 varchar(100),
+    清查编码 varchar(50),
+    父资产ID varchar(50),
+    技术特征 varchar(500),
+    财务编号 varchar(50),
+    资产原值 numeric(18,2),
+    使用年限 numeric(10,2),
+    增资日期 timestamp,
+    折旧方法 varchar(50),
+    年折旧额 numeric(18,2),
+    累计折旧 numeric(18,2),
+    资产净值 numeric(18,2),
+    日租单价 numeric(18,4),
+    使用人 varchar(50),
+    使用部门 varchar(50),
+    使用工程 varchar(50),
+    使用地点 varchar(100),
+    资产状态ID varchar(50),
+    最新变动时间 timestamp,
+    资产来源 varchar(100),
+    到货日期 timestamp,
+    交接证号 varchar(50),
+    启用单位 varchar(100),
+    启用地点 varchar(100),
+    启用日期 timestamp,
+    自定义项01 varchar(200),
+    自定义项02 varchar(200),
+    自定义项03 varchar(200),
+    自定义项04 varchar(200),
+    自定义项05 varchar(200),
+    自定义项06 varchar(200),
+    自定义项07 varchar(200),
+    自定义项08 varchar(200),
+    自定义项09 varchar(200),
+    自定义项10 varchar(200)
+);
+
+CREATE TABLE ZC资产属性 (
+    资产ID integer NOT NULL,
+    资产类别ID varchar(50) NOT NULL,
+    属性ID integer NOT NULL,
+    属性值 varchar(500),
+    PRIMARY KEY (资产ID, 资产类别ID, 属性ID)
+);
+
+-- Projects (工程列表, Select工程类别, the project card).
+CREATE TABLE 工程类别 (
+    编码 varchar(50) PRIMARY KEY,
+    名称 varchar(100) NOT NULL,
+    拼音 varchar(100)
+);
+
+CREATE TABLE 工程 (
+    工程编码 varchar(50) PRIMARY KEY,
+    工程名称 varchar(200) NOT NULL,
+    拼音 varchar(200),
+    工程类别 varchar(50),
+    工程量 numeric(18,4),
+    工程量单位 varchar(20),
+    描述 varchar(500),
+    基准编码 varchar(50),
+    备注 varchar(200),
+    工程状态 varchar(20) NOT NULL DEFAULT '0'
+);
+
+-- Looked up by the asset and project lists (科目名称 of a category, 基准编码名称 of a project); the JiChu
+-- DataSets Data科目 and Data基准工程 read the same tables, so whichever part comes first creates them.
+CREATE TABLE IF NOT EXISTS 科目 (
+    科目编码 varchar(50) PRIMARY KEY,
+    科目名称 varchar(100) NOT NULL,
+    拼音 varchar(100),
+    级别 smallint,
+    末级 smallint,
+    上级 varchar(50),
+    科目性质 varchar(50),
+    类别 varchar(50),
+    增减 varchar(50),
+    允许输入 smallint,
+    备注 varchar(200)
+);
+
+CREATE TABLE IF NOT EXISTS 基准工程 (
+    基准编码 varchar(50) PRIMARY KEY,
+    工程名称 varchar(200) NOT NULL,
+    拼音 varchar(200),
+    工程描述 varchar(500),
+    工程类别 varchar(50)
+);
