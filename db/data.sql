@@ -106,3 +106,18 @@ INSERT INTO 单据类型 (单据编码, 单据名称, 拼音, 出入类别, 前�
     ('01', '采购入库', 'CGRK', 1, 'RK', '-', 4, 'YYYYMM'),
     ('02', '领料出库', 'LLCK', 2, 'CK', '-', 4, 'YYYYMM'),
     ('03', '仓库调拨', 'CKDB', 3, 'DB', '-', 4, 'YYYYMM');
+
+
+-- Assets: the root category and the asset statuses; projects: the project categories.
+INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 输入码, 查询码, 级别, 末级, 上级, 记租赁费)
+    VALUES ('01', '01', '资产', 'ZC', '资产ZC', 1, 1, NULL, false);
+INSERT INTO ZC资产状态树 (资产状态ID, 资产状态编码, 资产状态名称, 输入码, 查询码, 级别, 末级, 上级) VALUES
+    ('01', '01', '在用', 'ZY', '在用ZY', 1, 1, NULL),
+    ('02', '02', '闲置', 'XZ', '闲置XZ', 1, 1, NULL),
+    ('03', '03', '维修', 'WX', '维修WX', 1, 1, NULL),
+    ('04', '04', '报废', 'BF', '报废BF', 1, 1, NULL);
+INSERT INTO 工程类别 (编码, 名称, 拼音) VALUES
+    ('01', '掘进工程', 'JJGC'),
+    ('02', '回采工程', 'HCGC'),
+    ('03', '安装工程', 'AZGC'),
+    ('04', '维修工程', 'WXGC');
