@@ -174,3 +174,41 @@ CREATE TABLE 精细化范围 (
     最小值 numeric(5,0) NOT NULL DEFAULT 0,
     最大值 numeric(5,0) NOT NULL DEFAULT 100
 );
+
+-- Wage formulas of a unit, run in 计算顺序 (the list swaps everything but the key when a formula moves).
+CREATE TABLE 工资公式 (
+    单位标识 varchar(50) NOT NULL,
+    计算顺序 integer NOT NULL,
+    公式名称 varchar(100) NOT NULL,
+    公式描述 varchar(500),
+    公式伪代码 text,
+    更新内容_伪代码 text,
+    更新条件_伪代码 text,
+    公式SQL语句 text,
+    禁用 boolean NOT NULL DEFAULT false,
+    创建人 varchar(50),
+    创建时间 timestamp,
+    修改人 varchar(50),
+    修改时间 timestamp,
+    PRIMARY KEY (单位标识, 计算顺序)
+);
+
+-- Wage items: the columns a formula writes (项目字段, e.g. 项目01 of 职工) under the name formulas use; 数据类型 1 数值, 2 字符.
+CREATE TABLE 工资项目 (
+    项目字段 varchar(50) PRIMARY KEY,
+    项目名称 varchar(50) NOT NULL UNIQUE,
+    数据类型 integer NOT NULL DEFAULT 1,
+    拼音 varchar(50),
+    小数位数 integer NOT NULL DEFAULT 2,
+    禁用 integer NOT NULL DEFAULT 0,
+    备注 varchar(200)
+);
+
+-- Wage scopes: the 口径01–口径10 columns of 职工, their names and the 系统口径 category their codes come from.
+CREATE TABLE 工资口径 (
+    口径字段 varchar(50) PRIMARY KEY,
+    口径名称 varchar(50) NOT NULL UNIQUE,
+    口径类别 varchar(50),
+    禁用 integer NOT NULL DEFAULT 0,
+    备注 varchar(200)
+);

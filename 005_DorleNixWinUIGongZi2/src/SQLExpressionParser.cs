@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 
-using Pub.Class;
-using Pub.WinFormCtl;
-using Pub.WinFormSys.WinBizBusUICtl;
-
 using DorleNix.Common.GongZi2;
 
 
@@ -92,17 +88,18 @@ namespace DorleNix.WinUI.GongZi2
 						{
 							AppendNode(SQLElementType.Variable, strTemp);				
 						}
-                        AppendNode(SQLElementType.Symbol, ch.ToString());
+                        intx = ((ch == '<' || ch == '>') && (i + 1) < strExp_.Length && (strExp_[i + 1] == '=' || (ch == '<' && strExp_[i + 1] == '>'))) ? 2 : 1; // >=, <=, <> 为一个符号
+                        AppendNode(SQLElementType.Symbol, strExp.Substring(i, intx));
                         strTemp = "";
-						i++;
+						i = i + intx;
 						break;
 					#endregion
 
 					#region Logic
 					case 'A': // And 判断
-						// Only AND, OR, NOT and LIKE become Logic or Symbol nodes. Any other
-						// letter is appended to the current word.
-						if( (i + 2) < strExp_.Length && strExp_[i] == 'A' && strExp_[i + 1] == 'N' && strExp_[i + 2] == 'D')
+						// Only AND, OR, NOT and LIKE as whole words (not inside a name such as FLOOR)
+						// become Logic or Symbol nodes. Any other letter is appended to the current word.
+						if( (i + 2) < strExp_.Length && strExp_[i] == 'A' && strExp_[i + 1] == 'N' && strExp_[i + 2] == 'D' && strTemp == "" && ((i + 3) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 3]) || strExp_[i + 3] == '_')))
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
 							{
@@ -121,7 +118,7 @@ namespace DorleNix.WinUI.GongZi2
 						}
 						break;
 					case 'O': // Or 判断
-						if( (i+1) < strExp_.Length && strExp_[i]== 'O' && strExp_[i+1]== 'R')
+						if( (i+1) < strExp_.Length && strExp_[i]== 'O' && strExp_[i+1]== 'R' && strTemp == "" && ((i + 2) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 2]) || strExp_[i + 2] == '_')))
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
 							{
@@ -141,7 +138,7 @@ namespace DorleNix.WinUI.GongZi2
 						}
 						break;
 					case 'N': // Not 判断
-						if( (i + 2) < strExp_.Length && strExp_[i] == 'N' && strExp_[i + 1] == 'O' && strExp_[i + 2] == 'T')
+						if( (i + 2) < strExp_.Length && strExp_[i] == 'N' && strExp_[i + 1] == 'O' && strExp_[i + 2] == 'T' && strTemp == "" && ((i + 3) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 3]) || strExp_[i + 3] == '_')))
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
 							{
@@ -259,6 +256,7 @@ namespace DorleNix.WinUI.GongZi2
 							&& strExp_[i+1] == 'I' 
 							&& strExp_[i+2] == 'K' 
 							&& strExp_[i+3] == 'E'
+							&& strTemp == "" && ((i + 4) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 4]) || strExp_[i + 4] == '_'))
 							)
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
