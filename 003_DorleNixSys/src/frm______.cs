@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Pub;
 using Pub.WinForm;
-using Pub.WinForm.Controls;
 
 
 namespace DorleNix.Sys

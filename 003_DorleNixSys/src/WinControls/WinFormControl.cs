@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using Common.ComResource;
 using Pub.WinForm;
 namespace DorleNix.Sys.WinControls
 {

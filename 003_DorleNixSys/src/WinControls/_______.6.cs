@@ -1,4 +1,3 @@
-using Pub.WinForm.Controls;
 using  Pub.WinForm.GridView;
 using System.Data;
 using DorleNix.Common.BuMen;

@@ -7,9 +7,7 @@ using Pub.WinForm;
 
 using DorleNix.Common;
 using DorleNix.Common.JiChu;
-using DorleNix.Common.Sys;
 using DorleNix.DataAccess;
-using DorleNix.DataAccess.Sys;
 using DorleNix.DataAccess.BuMen;
 
 

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using Pub.WinForm ;
 using Pub.WinForm.GridView ;
 using DorleNix.DataAccess.BuMen ;
-using DorleNix.Sys.Db ;
 using System.Data ;
-using Pub.BaseDao ;
 using DorleNix.Common.BuMen ;
 
 namespace DorleNix.Sys.WinControls

@@ -4,7 +4,6 @@ using System.Data;
 
 
 using Pub.WinForm;
-using Pub.WinForm.SelectorForm;
 using Pub.WinForm.GridView;
 
 using DorleNix.Common;

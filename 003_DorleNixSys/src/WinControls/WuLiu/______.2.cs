@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Pub.WinForm;
 using DorleNix.Common.WuLiu.JiChu;
 using DorleNix.DataAccess.WuLiu.JiChu;
-using Pub.WinForm.Controls ;
 using DorleNix.DataAccess.WuLiu ;
 
 namespace DorleNix.Sys.WinControls.WuLiu
