@@ -14,6 +14,21 @@ namespace Pub.WinForm
 
         public DataSouce(IContainer container) : base(container) { }
 
+        /// <summary>
+        /// A DataView handed in keeps its RowFilter: Mono's BindingSource overwrites the view's filter with its own
+        /// Filter (null) when the source changes, so the view's filter is taken over as the Filter.
+        /// </summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set
+            {
+                string filter = (value as DataView)?.RowFilter;
+                base.DataSource = value;
+                if (value is DataView) Filter = string.IsNullOrEmpty(filter) ? null : filter;
+            }
+        }
+
         /// <summary>The binding source that holds the rows; itself unless set to another one.</summary>
         public BindingSource InnerBindingSource
         {

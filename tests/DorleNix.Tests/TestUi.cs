@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Pub.WinForm;
+
+namespace DorleNix.Tests {
+	/// <summary>Test helper: drives the program's forms as a user would.</summary>
+	static class TestUi {
+		/// <summary>Runs the action, answering every message box it opens; returns their texts.</summary>
+		public static List<string> Answering(DialogResult answer, Action action) {
+			List<string> texts = new List<string>();
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate {
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) {
+					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+					box.DialogResult = answer;
+					box.Close();
+				}
+			};
+			timer.Start();
+			try {
+				action();
+			} finally {
+				timer.Stop();
+				timer.Dispose();
+			}
+			return texts;
+		}
+
+		/// <summary>Shows the form modally, runs drive once it is shown, and closes it if drive left it open.</summary>
+		public static DialogResult ShowDriven(Form form, Action drive) {
+			form.Shown += delegate {
+				try {
+					drive();
+				} finally {
+					if (form.Visible && form.Modal) form.BeginInvoke((MethodInvoker)delegate { if (form.Visible) form.Close(); });
+				}
+			};
+			return form.ShowDialog();
+		}
+
+		public static T Find<T>(Control parent, string name) where T : Control {
+			return (T)parent.Controls.Find(name, true).Single();
+		}
+
+		public static void Click(Control parent, string name) {
+			Find<Button>(parent, name).PerformClick();
+		}
+
+		/// <summary>Opens a selection form through a DataSelector, as the program's pick boxes do; drive picks inside it.</summary>
+		public static DataSelector Select(DataSelectForm form, Action drive) {
+			using (Form host = new Form())
+			using (Selector box = new Selector { DataSelectForm = form }) {
+				host.Controls.Add(box);
+				form.Shown += delegate {
+					try {
+						drive();
+					} finally {
+						if (form.Visible) form.BeginInvoke((MethodInvoker)delegate { if (form.Visible) form.Close(); });
+					}
+				};
+				box.Open();
+				return box;
+			}
+		}
+
+		/// <summary>The values of one column in the grid's data rows.</summary>
+		public static string[] Column(DataGridView grid, string column) {
+			return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((System.Data.DataRowView)r.DataBoundItem)[column].ToString()).ToArray();
+		}
+
+		/// <summary>Makes the grid row whose column holds the value current.</summary>
+		public static void Pick(DataGridView grid, string column, string value) {
+			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && (string)((System.Data.DataRowView)r.DataBoundItem)[column] == value);
+			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+		}
+
+		class Selector : DataSelector {
+			public void Open() { OnDoubleClick(EventArgs.Empty); }
+		}
+	}
+}
