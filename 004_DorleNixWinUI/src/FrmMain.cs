@@ -13,7 +13,7 @@ namespace DorleNix.WinUI {
 		public FrmMain() {
 			menu主菜单 = new MenuStrip();
 			menu系统 = new ToolStripMenuItem("系统(&S)");
-			menu系统.DropDownItems.Add("系统初始化(&I)", null, delegate { fn打开(() => new 系统初始化(), true); });
+			menu系统.DropDownItems.Add("系统初始化(&I)", null, delegate { fn打开(() => new 系统初始化()); });
 			menu系统.DropDownItems.Add("退出(&X)", null, delegate { Close(); });
 			menu主菜单.Items.Add(menu系统);
 			Controls.Add(menu主菜单);
@@ -22,16 +22,10 @@ namespace DorleNix.WinUI {
 			WindowState = FormWindowState.Maximized;
 		}
 
-		/// <summary>打开一个功能窗体：对话式的模态打开，其余作为独立窗口。</summary>
-		private void fn打开(Func<Form> 窗体, bool 模态) {
+		/// <summary>打开一个功能窗体（窗体关闭时自行释放）。</summary>
+		private void fn打开(Func<Form> 窗体) {
 			try {
-				Form frm = 窗体();
-				if (模态) {
-					frm.ShowDialog(this);
-					frm.Dispose();
-				} else {
-					frm.Show(this);
-				}
+				窗体().Show(this);
 			} catch (Exception ex) {
 				ExceptionPolicy.ShowMessage(this, "打开窗体", ex);
 			}

@@ -29,6 +29,25 @@ namespace DorleNix.Tests {
 			return texts;
 		}
 
+		/// <summary>Runs the action; when a form of that name opens meanwhile, drive runs on it once.</summary>
+		public static void WhenOpened(string formName, Action<Form> drive, Action action) {
+			bool done = false;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate {
+				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == formName && f.Visible);
+				if (done || form == null) return;
+				done = true;
+				drive(form);
+			};
+			timer.Start();
+			try {
+				action();
+			} finally {
+				timer.Stop();
+				timer.Dispose();
+			}
+		}
+
 		/// <summary>Shows the form modally, runs drive once it is shown, and closes it if drive left it open.</summary>
 		public static DialogResult ShowDriven(Form form, Action drive) {
 			form.Shown += delegate {
@@ -39,6 +58,18 @@ namespace DorleNix.Tests {
 				}
 			};
 			return form.ShowDialog();
+		}
+
+		/// <summary>Shows the form as the main window does, runs drive, and asserts that drive closed it.</summary>
+		public static void ShowModeless(Form form, Action drive) {
+			form.Show();
+			try {
+				drive();
+			} finally {
+				bool open = !form.IsDisposed && form.Visible;
+				if (open) form.Close();
+				Xunit.Assert.False(open, form.Name + " is still open");
+			}
 		}
 
 		public static T Find<T>(Control parent, string name) where T : Control {
