@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.Sys.InitSystem;
+using DorleNix.WinUI.ZiChan2;
 using Pub;
 using Pub.WinForm;
 
@@ -9,13 +10,20 @@ namespace DorleNix.WinUI {
 	public class FrmMain : Form {
 		private MenuStrip menu主菜单;
 		private ToolStripMenuItem menu系统;
+		private ToolStripMenuItem menu资产;
 
 		public FrmMain() {
 			menu主菜单 = new MenuStrip();
 			menu系统 = new ToolStripMenuItem("系统(&S)");
 			menu系统.DropDownItems.Add("系统初始化(&I)", null, delegate { fn打开(() => new 系统初始化()); });
 			menu系统.DropDownItems.Add("退出(&X)", null, delegate { Close(); });
+			menu资产 = new ToolStripMenuItem("资产(&A)");
+			menu资产.DropDownItems.Add("资产类别维护", null, delegate { fn打开(() => new Frm资产类别维护()); });
+			menu资产.DropDownItems.Add("资产状态维护", null, delegate { fn打开(() => new Frm资产状态维护()); });
+			menu资产.DropDownItems.Add("资产卡片列表", null, delegate { fn打开(() => new Frm资产卡片_列表()); });
+			menu资产.DropDownItems.Add("资产类别属性", null, delegate { fn打开(() => new Frm资产类别属性()); });
 			menu主菜单.Items.Add(menu系统);
+			menu主菜单.Items.Add(menu资产);
 			Controls.Add(menu主菜单);
 			MainMenuStrip = menu主菜单;
 			Text = "DorleNix - " + State.CurrentUser.名称 + "(" + State.CurrentUser.登录名 + ")";

@@ -20,7 +20,6 @@ namespace DorleNix.DataAccess.ZiChan2 {
 					table=卡片.Clone();
 					dsSource.Tables.Add(table);
 				}
-				table.Clear();
 				for(int i=table.Columns.Count-1;i>=0;i--){
 					if(!卡片.Columns.Contains(table.Columns[i].ColumnName))table.Columns.RemoveAt(i);
 				}

@@ -361,7 +361,7 @@ namespace DorleNix.WinUI.ZiChan2
             dr资产列表["资产ID"] = 0;
             dr资产列表["资产编码"] = this.txt资产编码.Text;
             dr资产列表["资产名称"] = this.txt资产名称.Text;
-            dr资产列表["资产类别ID"] = "010101";
+            dr资产列表["资产类别ID"] = _资产类别ID;
             // Blank or whitespace-only fields are skipped, so the column keeps its default value
             // instead of an empty string.
             if (this.txt输入码.Text.Trim() != string.Empty)
@@ -459,7 +459,7 @@ namespace DorleNix.WinUI.ZiChan2
             {
                 dr资产列表["清查编码"] = this.txt清查编码.Text;
             }
-            dr资产列表["父资产ID"] = "0101";
+            dr资产列表["父资产ID"] = this.txt父资产.ValueText;
             if (this.txt技术特征.Text.Trim() != string.Empty)
             {
                 dr资产列表["技术特征"] = this.txt技术特征.Text;
@@ -518,7 +518,7 @@ namespace DorleNix.WinUI.ZiChan2
             {
                 dr资产列表["使用地点"] = this.txt使用地点.Text;
             }
-            dr资产列表["资产状态ID"] = "010301";
+            dr资产列表["资产状态ID"] = this.txt资产状态.ValueText;
             if (this.txt变动时间.DateValue != Pub.DateTimeEx.NullDateTime)
             {
                 dr资产列表["最新变动时间"] = this.txt变动时间.DateValue;
@@ -842,11 +842,12 @@ namespace DorleNix.WinUI.ZiChan2
                 {
                     DialogResult d = Msg.YesNoCancel("数据已经更改。\r\n\r\n是否保存？");     //弹出对话框
                     // Only a new record is saved on Yes. In other modes, and on No or Cancel,
-                    // nothing is written.
+                    // nothing is written; Cancel keeps the form open.
                     if (d == DialogResult.Yes && this.DataMode == DataMode.Insert)
                     {
                         this.AddSave();
                     }
+                    e.Cancel = d == DialogResult.Cancel;
                 }
             }
             catch (Exception ex)

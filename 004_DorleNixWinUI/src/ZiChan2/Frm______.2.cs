@@ -49,6 +49,8 @@ namespace DorleNix.WinUI.ZiChan2
                 trv资产类别.SelectRow["输入码"] = txt输入码.Text;
                 trv资产类别.SelectRow["查询码"] = txt查询码.Text;
                 trv资产类别.SelectRow["备注"] = txt备注.Text;
+                trv资产类别.SelectRow["科目编码"] = txt科目.ValueText;
+                trv资产类别.SelectRow["科目名称"] = txt科目.Text;
                 if (trv资产类别.SelectedNode != null)
                 {
                     // Keeps the node caption in step with the name box. Without this, a renamed
@@ -432,6 +434,8 @@ namespace DorleNix.WinUI.ZiChan2
                     txt资产类别编码.TabStop = false;
                 }
                 fnShowData("txt", this, trv资产类别.SelectRow);
+                txt科目.ValueText = trv资产类别.SelectRow["科目编码"].ToString();
+                txt科目.Text = trv资产类别.SelectRow["科目名称"].ToString();
             }
             finally
             {
@@ -1083,6 +1087,7 @@ namespace DorleNix.WinUI.ZiChan2
             #region
             try
             {
+                fn更新数据集();
                 using (da资产类别树 da = new da资产类别树())
                 {
                     // Saves only the category dataset. Attribute rows are saved when the selection

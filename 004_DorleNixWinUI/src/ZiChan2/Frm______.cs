@@ -575,6 +575,7 @@ namespace DorleNix.WinUI.ZiChan2
         {
             try
             {
+                fn更新数据集();
                 using (da资产状态树 daZC资产状态树 = new da资产状态树())
                 {
                     daZC资产状态树.fn更新ZC资产状态(dataZC资产状态树, true);

@@ -186,7 +186,7 @@ namespace DorleNix.WinUI.ZiChan2
                 // code width (2 in the designer).
                 frm资产卡片.设置资产类别ID = trv资产类别.SelectRow["资产类别ID"].ToString();
                 frm资产卡片.设置级别间隔 = trv资产类别.级别间编码字符间隔数;
-                if (DataMode != DataMode.添加)
+                if (mode != DataMode.添加)
                 {
                     frm资产卡片.设置资产ID = Convert.ToInt32(grid资产卡片.CurrentRow.Cells["资产ID"].Value);
                     // The row index is passed along with 资产ID, so the dialog knows the card's
@@ -218,11 +218,12 @@ namespace DorleNix.WinUI.ZiChan2
                 DataTable dt = new DataTable();
                 dt = dataSource.DataTable;
 
+                ds资产.Clear();
                 using (da资产列表 da资产列表 = new da资产列表())
                 {
-                    // Refills ds资产 with the cards of the selected category. The last argument is
-                    // passed as an empty string.
-                    da资产列表.fn查询ZC资产根据树(ds资产, trv资产类别.SelectRow["资产类别ID"].ToString(), "");
+                    // Refills ds资产 with the cards of the selected category, in the asset status
+                    // of the query criteria ("" before any query).
+                    da资产列表.fn查询ZC资产根据树(ds资产, trv资产类别.SelectRow["资产类别ID"].ToString(), frm == null ? "" : frm.资产状态ID);
                 }
 
                 // Both the form's data source and the grid bind to the first table of ds资产. The
@@ -252,7 +253,7 @@ namespace DorleNix.WinUI.ZiChan2
                         if (frm == null)
                             frm = new Frm资产卡片_查询条件();
 
-                        frm.ShowDialog(this);
+                        if (frm.ShowDialog(this) == DialogResult.OK) fn查询资产();
                     }
                 }
             }

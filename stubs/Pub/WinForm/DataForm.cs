@@ -119,10 +119,10 @@ namespace Pub.WinForm
             switch (name)
             {
                 case "tool查询": DataQuerying?.Invoke(this, EventArgs.Empty); break;
-                case "tool添加": DataMode = DataMode.AddingNew; DataAddingNew?.Invoke(this, EventArgs.Empty); break;
-                case "tool修改": DataMode = DataMode.Editing; DataEditing?.Invoke(this, EventArgs.Empty); break;
-                case "tool删除": DataMode = DataMode.Deleting; DataDeleting?.Invoke(this, EventArgs.Empty); break;
-                case "tool查看": DataMode = DataMode.Viewing; DataViewing?.Invoke(this, EventArgs.Empty); break;
+                case "tool添加": DataAddingNew?.Invoke(this, EventArgs.Empty); break;
+                case "tool修改": DataEditing?.Invoke(this, EventArgs.Empty); break;
+                case "tool删除": DataDeleting?.Invoke(this, EventArgs.Empty); break;
+                case "tool查看": DataViewing?.Invoke(this, EventArgs.Empty); break;
                 case "tool保存":
                     dataSource.EndEdit();
                     DataSaving?.Invoke(this, new DataFormCancelEventArgs());
