@@ -72,6 +72,26 @@ namespace DorleNix.Tests {
 			}
 		}
 
+		/// <summary>Shows a screen as the main window does, runs drive, then closes it.</summary>
+		public static void Open(Form form, Action drive) {
+			form.Show();
+			try {
+				drive();
+			} finally {
+				if (!form.IsDisposed) form.Close();
+			}
+		}
+
+		/// <summary>A field of a form that is not a control on it (menu items, data sets).</summary>
+		public static T Field<T>(object owner, string name) {
+			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		}
+
+		/// <summary>Clicks a button of a form's tool strip.</summary>
+		public static void Tool(Control parent, string strip, string item) {
+			Find<ToolStrip>(parent, strip).Items[item].PerformClick();
+		}
+
 		public static T Find<T>(Control parent, string name) where T : Control {
 			return (T)parent.Controls.Find(name, true).Single();
 		}

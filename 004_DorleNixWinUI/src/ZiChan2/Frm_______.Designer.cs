@@ -84,7 +84,7 @@ namespace DorleNix.WinUI.ZiChan2
             this.grid资产卡片.AllowMutiColumnSort = true;
             this.grid资产卡片.AllowUserToAddRows = false;
             this.grid资产卡片.AllowUserToDeleteRows = false;
-            this.grid资产卡片.AutoGenerateColumns = false;
+            this.grid资产卡片.AutoGenerateColumns = true;
             this.grid资产卡片.AutoSetColumnsFormat = true;
             this.grid资产卡片.BackgroundColor = System.Drawing.Color.White;
             this.grid资产卡片.CanSettingFormat = true;

@@ -37,7 +37,7 @@ namespace Pub.WinForm
 
         /// <summary>
         /// The form's binding source. Setting it makes the form work on the caller's rows: the form's own binding source is
-        /// chained to the given one, so the designer's bindings stay and changes show in the caller's list.
+        /// chained to the given one, so the designer's bindings stay and changes show in the caller's list. Set DataMode first.
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public DataSouce DataSource
@@ -46,6 +46,12 @@ namespace Pub.WinForm
             set
             {
                 if (value == null || value == dataSource) return;
+                if (DataMode == DataMode.AddingNew)
+                {
+                    // Adding: the controls start empty and the form adds its new row to the caller's table (DataSource.DataTable).
+                    dataSource.InnerBindingSource = value;
+                    return;
+                }
                 dataSource.DataSource = value;
                 if (dataSource.DataMember != "") dataSource.DataMember = "";
             }

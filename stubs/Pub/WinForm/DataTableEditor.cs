@@ -19,6 +19,32 @@ namespace Pub.WinForm
         private string[] totalColumns = new string[0];
         private int columnTitleHeight = 23;
 
+        /// <summary>
+        /// Assigning the same source again rebinds the grid: Mono's grid misses the rows added to a bound table after it was
+        /// cleared, and the forms reassign their source after each refill.
+        /// </summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set
+            {
+                if (value != null && value == base.DataSource) base.DataSource = null;
+                base.DataSource = value;
+            }
+        }
+
+        public new string DataMember
+        {
+            get { return base.DataMember; }
+            set
+            {
+                object source = base.DataSource;
+                if (source != null && value == base.DataMember) base.DataSource = null;
+                base.DataMember = value;
+                if (source != null && base.DataSource == null) base.DataSource = source;
+            }
+        }
+
         /// <summary>Ctrl + header click adds the column to the sort (a plain click sorts by that column alone).</summary>
         public bool AllowMutiColumnSort { get; set; }
 

@@ -59,7 +59,7 @@ namespace Pub.WinForm
             Items.Add(button);
         }
 
-        /// <summary>When false, the buttons raise nothing.</summary>
+        /// <summary>When false, the buttons raise only the strip's own events, not the attached form's.</summary>
         [DefaultValue(true)]
         public bool CanRaise { get; set; } = true;
 
@@ -131,7 +131,6 @@ namespace Pub.WinForm
 
         private void tool_Click(object sender, EventArgs e)
         {
-            if (!CanRaise) return;
             string name = ((ToolStripItem)sender).Name;
             HandledEventHandler handler = null;
             switch (name)
@@ -143,7 +142,7 @@ namespace Pub.WinForm
             }
             HandledEventArgs args = new HandledEventArgs();
             handler?.Invoke(this, args);
-            if (!args.Handled) fn默认处理?.Invoke(name);
+            if (!args.Handled && CanRaise) fn默认处理?.Invoke(name);
         }
     }
 }

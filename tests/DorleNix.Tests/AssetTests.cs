@@ -1,0 +1,129 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DorleNix.WinUI.ZiChan2;
+using Pub.WinForm;
+using Xunit;
+
+namespace DorleNix.Tests {
+	public class AssetTests {
+		static AssetTests() {
+			TestDb.Exec(@"INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级, 记租赁费) VALUES ('02', '02', '车辆', 1, 1, NULL, false);
+				INSERT INTO ZC资产类别属性 (资产类别ID, 属性ID, 属性名称, 数据类型) VALUES ('02', 1, '排量', '数值');
+				INSERT INTO ZC资产 (资产ID, 资产编码, 资产名称, 资产类别ID, 资产状态ID) VALUES (1001, 'C1', '卡车', '02', '01');
+				INSERT INTO 科目 (科目编码, 科目名称, 级别, 末级) VALUES ('1601', '固定资产', 1, 1) ON CONFLICT DO NOTHING;");
+		}
+
+		static TreeNode fn节点(TreeView tree, string id) {
+			return tree.Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).Single(n => (string)n.Tag == id);
+		}
+
+		[Fact]
+		public void Categories_are_added_with_attributes_and_subject_then_renamed_and_deleted() {
+			Frm资产类别维护 form = new Frm资产类别维护();
+			string id = null;
+			var boxes = TestUi.Answering(DialogResult.Yes, () => TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+				tree.SelectedNode = fn节点(tree, "01");
+				TestUi.Field<ToolStripMenuItem>(form, "menu添加子级").PerformClick();
+				id = (string)((TreeViewX)tree).SelectRow["资产类别ID"];
+				TestUi.Find<TextBox>(form, "txt资产类别名称").Text = "机电设备";
+				DataSelector 科目 = TestUi.Find<DataSelector>(form, "txt科目");
+				科目.ValueText = "1601";
+				科目.Text = "固定资产";
+				DataGridView grid = TestUi.Find<DataGridView>(form, "grid类别属性");
+				((DataSet)grid.DataSource).Tables["ZC资产类别属性"].Rows.Add(id, 1, "功率", "数值");
+				tree.SelectedNode = fn节点(tree, "01");
+				TestUi.Tool(form, "bar资产类别维护", "tool保存");
+
+				Assert.Equal("机电设备", TestDb.Scalar("SELECT 资产类别名称 FROM ZC资产类别树 WHERE 资产类别ID = @p0", id));
+				Assert.Equal("1601", TestDb.Scalar("SELECT 科目编码 FROM ZC资产类别树 WHERE 资产类别ID = @p0", id));
+				Assert.Equal("功率", TestDb.Scalar("SELECT 属性名称 FROM ZC资产类别属性 WHERE 资产类别ID = @p0", id));
+
+				tree.SelectedNode = fn节点(tree, id);
+				Assert.Equal("固定资产", TestUi.Find<DataSelector>(form, "txt科目").Text);
+				TestUi.Find<TextBox>(form, "txt资产类别名称").Text = "动力设备";
+				TestUi.Tool(form, "bar资产类别维护", "tool保存");
+				Assert.Equal("动力设备", TestDb.Scalar("SELECT 资产类别名称 FROM ZC资产类别树 WHERE 资产类别ID = @p0", id));
+
+				tree.SelectedNode = fn节点(tree, "01");
+				TestUi.Field<ToolStripMenuItem>(form, "menu删除").PerformClick();
+				Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM ZC资产类别树 WHERE 资产类别ID = '01'"));
+
+				tree.SelectedNode = fn节点(tree, id);
+				TestUi.Field<ToolStripMenuItem>(form, "menu删除").PerformClick();
+			}));
+			Assert.Equal(new[] { "是否真的要删除\"动力设备\"吗？" }, boxes);
+			Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM ZC资产类别树 WHERE 资产类别ID = @p0", id));
+			Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM ZC资产类别属性 WHERE 资产类别ID = @p0", id));
+		}
+
+		[Fact]
+		public void Attribute_rows_of_other_categories_are_read_only() {
+			TestDb.Exec("INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级) VALUES ('03', '03', '仪器', 1, 0, NULL), ('0301', '0301', '仪表', 2, 1, '03');"
+				+ "INSERT INTO ZC资产类别属性 (资产类别ID, 属性ID, 属性名称, 数据类型) VALUES ('03', 1, '精度', '字符'), ('0301', 1, '量程', '字符')");
+			Frm资产类别维护 form = new Frm资产类别维护();
+			var boxes = TestUi.Answering(DialogResult.No, () => TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+				tree.SelectedNode = fn节点(tree, "0301");
+				DataGridView grid = TestUi.Find<DataGridView>(form, "grid类别属性");
+				DataGridViewRow inherited = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["属性名称"].Value as string == "精度");
+				DataGridViewRow own = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["属性名称"].Value as string == "量程");
+				grid.CurrentCell = inherited.Cells["属性名称"];
+				Assert.False(grid.BeginEdit(false));
+				grid.CurrentCell = own.Cells["属性名称"];
+				Assert.True(grid.BeginEdit(false));
+				grid.CancelEdit();
+			}));
+			Assert.Empty(boxes);
+		}
+
+		[Fact]
+		public void A_status_is_added_and_saved() {
+			Frm资产状态维护 form = new Frm资产状态维护();
+			var boxes = TestUi.Answering(DialogResult.Yes, () => TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产状态");
+				tree.SelectedNode = fn节点(tree, "04");
+				TestUi.Field<ToolStripMenuItem>(form, "menu添加同级").PerformClick();
+				TestUi.Find<TextBox>(form, "txt资产状态名称").Text = "封存";
+				TestUi.Tool(form, "bar资产状态维护", "tool保存");
+			}));
+			Assert.Empty(boxes);
+			Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM ZC资产状态树 WHERE 资产状态名称 = '封存' AND 级别 = 1"));
+		}
+
+		[Fact]
+		public void Cards_are_listed_registered_and_queried() {
+			Frm资产卡片_列表 form = new Frm资产卡片_列表();
+			var boxes = TestUi.Answering(DialogResult.No, () => TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+				DataGridView grid = TestUi.Find<DataGridView>(form, "grid资产卡片");
+				tree.SelectedNode = fn节点(tree, "01");
+				tree.SelectedNode = fn节点(tree, "02");
+				Assert.Equal(new[] { "C1" }, TestUi.Column(grid, "资产编码"));
+
+				TestUi.WhenOpened("Frm资产卡片", card => {
+					Assert.Equal("", TestUi.Find<TextBox>(card, "txt资产编码").Text);
+					TestUi.Find<TextBox>(card, "txt资产编码").Text = "C2";
+					TestUi.Find<TextBox>(card, "txt资产名称").Text = "吊车";
+					TestUi.Find<DataSelector>(card, "txt资产状态").ValueText = "02";
+					card.Controls.Find("tabPage属性", true).Single().Controls.Cast<Control>().Single(c => (c.Tag as string) == "02-1").Text = "6.5";
+					TestUi.Tool(card, "bar资产卡片", "tool保存");
+					card.Close();
+				}, () => TestUi.Tool(form, "bar资产卡片", "tool添加"));
+				Assert.Equal(new[] { "C1", "C2" }, TestUi.Column(grid, "资产编码").OrderBy(c => c));
+
+				TestUi.WhenOpened("Frm资产卡片_查询条件", criteria => {
+					TestUi.Find<ComboBox>(criteria, "cbo资产状态").SelectedValue = "01";
+					TestUi.Click(criteria, "btn确定");
+				}, () => TestUi.Tool(form, "bar资产卡片", "tool查询"));
+				Assert.Equal(new[] { "C1" }, TestUi.Column(grid, "资产编码"));
+			}));
+			Assert.Empty(boxes);
+			Assert.Equal("02", TestDb.Scalar("SELECT 资产类别ID FROM ZC资产 WHERE 资产编码 = 'C2'"));
+			Assert.Equal("02", TestDb.Scalar("SELECT 资产状态ID FROM ZC资产 WHERE 资产编码 = 'C2'"));
+			Assert.Equal("6.5", TestDb.Scalar("SELECT SX.属性值 FROM ZC资产属性 SX INNER JOIN ZC资产 ZC ON ZC.资产ID = SX.资产ID WHERE ZC.资产编码 = 'C2' AND SX.属性ID = 1"));
+		}
+	}
+}
