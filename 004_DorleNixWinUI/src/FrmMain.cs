@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.Sys.InitSystem;
+using DorleNix.WinUI.GongCheng;
+using DorleNix.WinUI.GZFP;
 using DorleNix.WinUI.ZiChan2;
 using Pub;
 using Pub.WinForm;
@@ -11,6 +13,8 @@ namespace DorleNix.WinUI {
 		private MenuStrip menu主菜单;
 		private ToolStripMenuItem menu系统;
 		private ToolStripMenuItem menu资产;
+		private ToolStripMenuItem menu工程;
+		private ToolStripMenuItem menu工资;
 
 		public FrmMain() {
 			menu主菜单 = new MenuStrip();
@@ -22,8 +26,14 @@ namespace DorleNix.WinUI {
 			menu资产.DropDownItems.Add("资产状态维护", null, delegate { fn打开(() => new Frm资产状态维护()); });
 			menu资产.DropDownItems.Add("资产卡片列表", null, delegate { fn打开(() => new Frm资产卡片_列表()); });
 			menu资产.DropDownItems.Add("资产类别属性", null, delegate { fn打开(() => new Frm资产类别属性()); });
+			menu工程 = new ToolStripMenuItem("工程(&P)");
+			menu工程.DropDownItems.Add("工程列表", null, delegate { fn打开(() => new Frm工程_列表2()); });
+			menu工资 = new ToolStripMenuItem("工资(&W)");
+			menu工资.DropDownItems.Add("工资分配", null, delegate { fn打开(() => new FrmGZFP()); });
 			menu主菜单.Items.Add(menu系统);
 			menu主菜单.Items.Add(menu资产);
+			menu主菜单.Items.Add(menu工程);
+			menu主菜单.Items.Add(menu工资);
 			Controls.Add(menu主菜单);
 			MainMenuStrip = menu主菜单;
 			Text = "DorleNix - " + State.CurrentUser.名称 + "(" + State.CurrentUser.登录名 + ")";
