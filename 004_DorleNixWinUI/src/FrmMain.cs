@@ -37,6 +37,7 @@ namespace DorleNix.WinUI {
 			Controls.Add(menu主菜单);
 			MainMenuStrip = menu主菜单;
 			Text = "DorleNix - " + State.CurrentUser.名称 + "(" + State.CurrentUser.登录名 + ")";
+			Size = new System.Drawing.Size(1000, 700);
 			WindowState = FormWindowState.Maximized;
 		}
 

@@ -157,6 +157,8 @@ namespace DorleNix.Tests {
 			Config.fn初始化系统配置();
 			Assert.Equal("###0.##", SysConfig.cl材料查询数量金额显示小数位数);
 			Assert.Equal("", Config.str获取系统配置("无此配置"));
+			TestDb.Exec("UPDATE 系统配置 SET 参数值 = '2' WHERE 参数 = '材料查询数量金额显示小数位数'");
+			Config.fn初始化系统配置();
 		}
 
 		[Fact]

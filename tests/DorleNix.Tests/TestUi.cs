@@ -32,12 +32,18 @@ namespace DorleNix.Tests {
 		/// <summary>Runs the action; when a form of that name opens meanwhile, drive runs on it once.</summary>
 		public static void WhenOpened(string formName, Action<Form> drive, Action action) {
 			bool done = false;
+			Exception failure = null;
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += delegate {
 				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == formName && f.Visible);
 				if (done || form == null) return;
 				done = true;
-				drive(form);
+				try {
+					drive(form);
+				} catch (Exception ex) {
+					failure = ex;
+				}
+				if (form.Visible) form.Close();
 			};
 			timer.Start();
 			try {
@@ -46,6 +52,7 @@ namespace DorleNix.Tests {
 				timer.Stop();
 				timer.Dispose();
 			}
+			if (failure != null) throw new Exception(formName + ": " + failure.Message, failure);
 		}
 
 		/// <summary>Shows the form modally, runs drive once it is shown, and closes it if drive left it open.</summary>
@@ -72,9 +79,9 @@ namespace DorleNix.Tests {
 			}
 		}
 
-		/// <summary>Shows a screen as the main window does, runs drive, then closes it.</summary>
-		public static void Open(Form form, Action drive) {
-			form.Show();
+		/// <summary>Shows a screen as the main window does (show), runs drive, then closes it.</summary>
+		public static void Open(Form form, Action drive, Action show = null) {
+			(show ?? form.Show)();
 			try {
 				drive();
 			} finally {

@@ -48,10 +48,10 @@ namespace DorleNix.WinUI.GongCheng
                 inputs[i].Size = new System.Drawing.Size(260, 21);
                 inputs[i].TabIndex = i;
                 this.Controls.Add(inputs[i]);
-                if (inputs[i] != txt工程类别) inputs[i].DataBindings.Add(new Binding("Text", this.dataSource, inputs[i].Name.Substring(3), true));
+                if (inputs[i] != txt工程类别) inputs[i].DataBindings.Add(new Binding("Text", this.dataSource, inputs[i].Name.Substring(3), true, DataSourceUpdateMode.OnPropertyChanged));
             }
-            this.txt工程类别.DataBindings.Add(new Binding("ValueText", this.dataSource, "工程类别", true));
-            this.txt工程类别.DataBindings.Add(new Binding("Text", this.dataSource, "工程类别名称", true));
+            this.txt工程类别.DataBindings.Add(new Binding("ValueText", this.dataSource, "工程类别", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.txt工程类别.DataBindings.Add(new Binding("Text", this.dataSource, "工程类别名称", true, DataSourceUpdateMode.OnPropertyChanged));
             this.Controls.Add(this.bar工程);
             this.DataToolStrip = this.bar工程;
             this.ClientSize = new System.Drawing.Size(372, 296);
@@ -101,7 +101,6 @@ namespace DorleNix.WinUI.GongCheng
             e.Handled = true;
             try
             {
-                Validate();
                 if (txt工程编码.Text.Trim() == "" || txt工程名称.Text.Trim() == "")
                 {
                     Msg.Warning("工程编码和工程名称不能为空！");

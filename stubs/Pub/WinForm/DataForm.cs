@@ -144,7 +144,11 @@ namespace Pub.WinForm
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) dataSource.Dispose();
+            if (disposing)
+            {
+                dataSource.DataSource = null;  // unhooks from the caller's binding source, which outlives this form
+                dataSource.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

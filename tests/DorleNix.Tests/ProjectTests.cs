@@ -1,0 +1,110 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DorleNix.WinUI.GongCheng;
+using DorleNix.WinUI.GZFP;
+using Pub.WinForm;
+using Xunit;
+
+namespace DorleNix.Tests {
+	public class ProjectTests {
+		static ProjectTests() {
+			TestDb.Exec(@"INSERT INTO 工程 (工程编码, 工程名称, 拼音, 工程类别, 工程量, 工程量单位, 工程状态) VALUES
+				('G01', '东翼运输巷', 'DYYSX', '01', 1200, '米', '0'), ('G02', '东翼回风巷', 'DYHFX', '02', 800, '米', '0'),
+				('G03', 'O''Neil巷', 'ONX', '02', 10, '米', '0'), ('G04', '主井维修', 'ZJWX', '04', 1, '项', '1')");
+		}
+
+		/// <summary>Opens the project list, answering its first criteria dialog with the given criteria.</summary>
+		static void fn打开列表(Frm工程_列表2 form, Action<Frm工程_查询条件2> criteria, Action drive) {
+			TestUi.Open(form, drive, () => TestUi.WhenOpened("Frm工程_查询条件2", f => { criteria((Frm工程_查询条件2)f); TestUi.Click(f, "btn确定"); }, () => form.Show()));
+		}
+
+		static string[] fn编码(Form form) {
+			return TestUi.Column(TestUi.Find<DataGridView>(form, "dte工程列表2"), "工程编码").OrderBy(c => c).ToArray();
+		}
+
+		[Fact]
+		public void Projects_are_queried_by_name_prefix_category_and_empty_criteria() {
+			Frm工程_列表2 form = new Frm工程_列表2();
+			var boxes = TestUi.Answering(DialogResult.OK, () => fn打开列表(form, c => c.按工程名称查询 = "东翼", delegate {
+				Assert.Equal(new[] { "G01", "G02" }, fn编码(form));
+				TestUi.WhenOpened("Frm工程_查询条件2", f => {
+					Frm工程_查询条件2 c = (Frm工程_查询条件2)f;
+					Assert.Equal("东翼", c.按工程名称查询);
+					c.按工程名称查询 = "";
+					c.按工程类别查询 = "02";
+					TestUi.Click(f, "btn确定");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool查询"));
+				Assert.Equal(new[] { "G02", "G03" }, fn编码(form));
+				TestUi.WhenOpened("Frm工程_查询条件2", f => {
+					((Frm工程_查询条件2)f).按工程类别查询 = "";
+					((Frm工程_查询条件2)f).按工程名称查询 = "O'Neil";
+					TestUi.Click(f, "btn确定");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool查询"));
+				Assert.Equal(new[] { "G03" }, fn编码(form));
+				TestUi.WhenOpened("Frm工程_查询条件2", f => {
+					((Frm工程_查询条件2)f).按工程名称查询 = "";
+					TestUi.Click(f, "btn确定");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool查询"));
+				Assert.Contains("G04", fn编码(form));
+			}));
+			Assert.Empty(boxes);
+		}
+
+		[Fact]
+		public void A_project_is_added_edited_and_deleted_through_the_card() {
+			Frm工程_列表2 form = new Frm工程_列表2();
+			var boxes = TestUi.Answering(DialogResult.Yes, () => fn打开列表(form, c => c.按工程编码查询 = "G9", delegate {
+				Assert.Empty(fn编码(form));
+				TestUi.WhenOpened("Frm工程2", card => {
+					Assert.Equal("", TestUi.Find<TextBox>(card, "txt工程编码").Text);
+					TestUi.Find<TextBox>(card, "txt工程编码").Text = "G9";
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = "新建水仓";
+					TestUi.Find<DataSelector>(card, "txt工程类别").ValueText = "03";
+					TestUi.Tool(card, "bar工程", "tool保存");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool添加"));
+				Assert.Equal(new[] { "G9" }, fn编码(form));
+				Assert.Equal("新建水仓", TestDb.Scalar("SELECT 工程名称 FROM 工程 WHERE 工程编码 = 'G9'"));
+				Assert.Equal("03", TestDb.Scalar("SELECT 工程类别 FROM 工程 WHERE 工程编码 = 'G9'"));
+
+				TestUi.WhenOpened("Frm工程2", card => {
+					Assert.Equal("G9", TestUi.Find<TextBox>(card, "txt工程编码").Text);
+					Assert.True(TestUi.Find<TextBox>(card, "txt工程编码").ReadOnly);
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = "一号水仓";
+					TestUi.Tool(card, "bar工程", "tool保存");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool修改"));
+				
+				Assert.Equal("一号水仓", TestDb.Scalar("SELECT 工程名称 FROM 工程 WHERE 工程编码 = 'G9'"));
+
+				TestUi.WhenOpened("Frm工程2", card => TestUi.Tool(card, "bar工程", "tool删除"), () => TestUi.Tool(form, "dts工程列表2", "tool删除"));
+				Assert.Empty(fn编码(form));
+			}));
+			Assert.Equal(new[] { "是否删除工程“一号水仓”？" }, boxes);
+			Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM 工程 WHERE 工程编码 = 'G9'"));
+		}
+
+		[Fact]
+		public void Select工程类别_filters_as_the_user_types_and_returns_the_choice() {
+			Select工程类别 form = new Select工程类别();
+			DataSelector box = TestUi.Select(form, delegate {
+				TestUi.Find<TextBox>(form, "txt名称").Text = "回采";
+				Assert.Equal(new[] { "02" }, TestUi.Column(TestUi.Find<DataGridView>(form, "dte工程类别2"), "编码"));
+				TestUi.Click(form, "btn确定");
+			});
+			Assert.Equal("02", box.ValueText);
+			Assert.Equal("回采工程", box.Text);
+		}
+
+		[Fact]
+		public void The_wage_distribution_opens_with_its_two_rows_and_totals() {
+			FrmGZFP form = new FrmGZFP();
+			TestUi.Open(form, delegate {
+				DataGridView[] grids = form.Controls.Find("dteMain", true).Concat(form.Controls.Find("dteDetail", true)).Cast<DataGridView>().ToArray();
+				Assert.Equal(1000m, Convert.ToDecimal(((DataRowView)grids[0].Rows[0].DataBoundItem)["工资总额"]));
+				Assert.Equal("检修班", ((DataRowView)grids[1].Rows[0].DataBoundItem)["部门名称"]);
+				Assert.Contains(form.Controls.Find("dteDetail", true)[0].Parent.Controls.Cast<Control>(), c => c is Label && c.Visible && c.Text.StartsWith("合计"));
+			});
+		}
+	}
+}
