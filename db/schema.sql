@@ -260,6 +260,12 @@ CREATE TABLE 职工 (
     是否在岗 smallint
 );
 
+-- The wage columns of 职工 (Data职工2): 口径01-10 and 项目01-80, named in the wage formulas' SQL.
+DO $$ BEGIN
+    FOR i IN 1..10 LOOP EXECUTE format('ALTER TABLE 职工 ADD COLUMN 口径%s varchar(20)', to_char(i, 'FM00')); END LOOP;
+    FOR i IN 1..80 LOOP EXECUTE format('ALTER TABLE 职工 ADD COLUMN 项目%s numeric(18,4)', to_char(i, 'FM00')); END LOOP;
+END $$;
+
 CREATE TABLE 工作地点 (
     编码 varchar(50) PRIMARY KEY,
     名称 varchar(100) NOT NULL,

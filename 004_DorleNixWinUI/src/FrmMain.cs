@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DorleNix.Sys.InitSystem;
 using DorleNix.WinUI.GongCheng;
+using DorleNix.WinUI.GongZi2;
 using DorleNix.WinUI.GZFP;
 using DorleNix.WinUI.ZiChan2;
 using Pub;
@@ -30,6 +31,7 @@ namespace DorleNix.WinUI {
 			menu工程.DropDownItems.Add("工程列表", null, delegate { fn打开(() => new Frm工程_列表2()); });
 			menu工资 = new ToolStripMenuItem("工资(&W)");
 			menu工资.DropDownItems.Add("工资分配", null, delegate { fn打开(() => new FrmGZFP()); });
+			menu工资.DropDownItems.Add("公式列表", null, delegate { fn打开(() => new frm工资公式_列表()); });
 			menu主菜单.Items.Add(menu系统);
 			menu主菜单.Items.Add(menu资产);
 			menu主菜单.Items.Add(menu工程);

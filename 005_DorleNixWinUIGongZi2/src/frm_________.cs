@@ -629,7 +629,7 @@ namespace DorleNix.WinUI.GongZi2
                     da.fnSQL语法验证(SQLText);
                 }
 
-                dr.RowError = "";
+                dgrSelectRow.ErrorText = "";
             }
             catch (Exception ex)
             {
@@ -990,7 +990,7 @@ namespace DorleNix.WinUI.GongZi2
             }
             catch (Exception ex)
             {
-                string strMsg = "验证所有行：\r\n    " + ex.Message;
+                string strMsg = "验证当前行：\r\n    " + ex.Message;
 
                 // Messages are cut at 500 characters so the dialog stays readable when many rows
                 // fail.
