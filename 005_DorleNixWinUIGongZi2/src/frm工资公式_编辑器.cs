@@ -45,7 +45,7 @@ namespace DorleNix.WinUI.GongZi2
             this.btn确定 = new Button { Name = "btn确定", Text = "确定(&O)", Location = new System.Drawing.Point(428, 318) };
             this.btn确定.Click += new EventHandler(this.btn确定_Click);
             this.btn取消 = new Button { Name = "btn取消", Text = "取消(&C)", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(509, 318) };
-            this.Controls.Add(new Label { Text = "工资项目、口径（双击插入）：", AutoSize = true, Location = new System.Drawing.Point(12, 10) });
+            this.Controls.Add(new Label { Text = "项目、口径（双击）：", AutoSize = true, Location = new System.Drawing.Point(12, 10) });
             this.Controls.Add(new Label { Text = "更新内容（如 应发工资 = 基本工资 + 奖金）：", AutoSize = true, Location = new System.Drawing.Point(164, 10) });
             this.Controls.Add(new Label { Text = "更新条件（可空）：", AutoSize = true, Location = new System.Drawing.Point(164, 114) });
             this.Controls.Add(new Label { Text = "公式SQL语句：", AutoSize = true, Location = new System.Drawing.Point(164, 198) });
