@@ -12,10 +12,12 @@ namespace DorleNix.Tests {
 		[Fact]
 		public void The_wizard_saves_settings_spans_and_ranges() {
 			系统初始化 form = new 系统初始化();
+			bool 必须输入工程 = false;
 			var questions = TestUi.Answering(DialogResult.Yes, () => TestUi.ShowModeless(form, delegate {
 				TestUi.Find<TextBox>(form, "txt单位简写").Text = "测试煤业";
 				CheckBox chk = TestUi.Find<CheckBox>(form, "chk必须输入工程");
-				chk.Checked = !chk.Checked;
+				必须输入工程 = !chk.Checked;
+				chk.Checked = 必须输入工程;
 				TestUi.Find<TabControl>(form, "tab系统配置").SelectedTab = TestUi.Find<TabPage>(form, "t02");
 				TestUi.WhenOpened("选择数组", sz => {
 					sz.GetType().GetProperty("数组字符串").SetValue(sz, "2,2,3");
@@ -32,13 +34,13 @@ namespace DorleNix.Tests {
 			Assert.Equal("2,2,3,2,2,2,2,2,2,2", TestDb.Scalar("SELECT 参数值 FROM 系统配置 WHERE 参数 = '部门树间跨度'"));
 			Assert.Equal(80m, TestDb.Scalar("SELECT 最大值 FROM 精细化范围 WHERE 项目 = '工资'"));
 			Assert.Equal("测试煤业", SysConfig.K单位简写);
-			Assert.True(SysConfig.是否必须输入工程);
+			Assert.Equal(必须输入工程, SysConfig.是否必须输入工程);
 			Assert.Equal(7, Parameters.fn部门编码长度(3));
 
 			form = new 系统初始化();
 			TestUi.ShowModeless(form, delegate {
 				Assert.Equal("测试煤业", TestUi.Find<TextBox>(form, "txt单位简写").Text);
-				Assert.True(TestUi.Find<CheckBox>(form, "chk必须输入工程").Checked);
+				Assert.Equal(必须输入工程, TestUi.Find<CheckBox>(form, "chk必须输入工程").Checked);
 				TestUi.Click(form, "btn取消");
 			});
 		}
