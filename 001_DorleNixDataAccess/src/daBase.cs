@@ -36,6 +36,12 @@ namespace DorleNix.DataAccess {
 			}
 		}
 
+		/// <summary>输入的文字按模式匹配（前缀 + 文字 + 后缀），交给 fn添加条件；已含 LIKE 的值原样。</summary>
+		protected static string fn模式(string 值, string 前缀, string 后缀) {
+			if (值.ToUpper().IndexOf("LIKE") >= 0) return 值;
+			return "LIKE '" + 前缀 + 值.Replace("'", "''") + 后缀 + "'";
+		}
+
 		public void Dispose() {
 			if (dataBase != null) {
 				dataBase.Close();

@@ -97,11 +97,5 @@ namespace DorleNix.DataAccess.WuLiu.JiChu {
 			}
 			return ds;
 		}
-
-		/// <summary>输入的文字按模式匹配（前缀 + 文字 + 后缀）；已含 LIKE 的值原样交给 fn添加条件。</summary>
-		private static string fn模式(string 值, string 前缀, string 后缀) {
-			if (值.ToUpper().IndexOf("LIKE") >= 0) return 值;
-			return "LIKE '" + 前缀 + 值.Replace("'", "''") + 后缀 + "'";
-		}
 	}
 }
