@@ -125,5 +125,27 @@ namespace DorleNix.Tests {
 			Assert.Equal("02", TestDb.Scalar("SELECT 资产状态ID FROM ZC资产 WHERE 资产编码 = 'C2'"));
 			Assert.Equal("6.5", TestDb.Scalar("SELECT SX.属性值 FROM ZC资产属性 SX INNER JOIN ZC资产 ZC ON ZC.资产ID = SX.资产ID WHERE ZC.资产编码 = 'C2' AND SX.属性ID = 1"));
 		}
+
+		[Fact]
+		public void The_card_s_tool_bar_moves_between_cards_and_closes() {
+			TestDb.Exec(@"INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级) VALUES ('05', '05', '工具', 1, 1, NULL);
+				INSERT INTO ZC资产 (资产ID, 资产编码, 资产名称, 资产类别ID, 资产状态ID) VALUES (1051, 'T1', '扳手', '05', '01'), (1052, 'T2', '钳子', '05', '01'), (1053, 'T3', '锤子', '05', '01');");
+			Frm资产卡片_列表 form = new Frm资产卡片_列表();
+			bool closed = false;
+			var boxes = TestUi.Answering(DialogResult.No, () => TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+				tree.SelectedNode = fn节点(tree, "05");
+				TestUi.Pick(TestUi.Find<DataGridView>(form, "grid资产卡片"), "资产编码", "T1");
+				TestUi.WhenOpened("Frm资产卡片", card => {
+					card.FormClosed += delegate { closed = true; };
+					Assert.Equal("T1", TestUi.Find<TextBox>(card, "txt资产编码").Text);
+					TestUi.Tool(card, "bar资产卡片", "tool下记录");
+					Assert.Equal("T2", TestUi.Find<TextBox>(card, "txt资产编码").Text);
+					TestUi.Tool(card, "bar资产卡片", "tool关闭");
+					Assert.True(closed);
+				}, () => TestUi.Tool(form, "bar资产卡片", "tool查看"));
+			}));
+			Assert.Empty(boxes);
+		}
 	}
 }

@@ -53,35 +53,34 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
-		public void A_project_is_added_edited_and_deleted_through_the_card() {
+		public void The_card_adds_edits_and_deletes_the_list_s_current_project() {
+			TestDb.Exec("INSERT INTO 工程 (工程编码, 工程名称, 工程类别, 工程状态) VALUES ('P1', '水仓一', '03', '0'), ('P2', '水仓二', '03', '0'), ('P3', '水仓三', '03', '0')");
 			Frm工程_列表2 form = new Frm工程_列表2();
-			var boxes = TestUi.Answering(DialogResult.Yes, () => fn打开列表(form, c => c.按工程编码查询 = "G9", delegate {
-				Assert.Empty(fn编码(form));
+			var boxes = TestUi.Answering(DialogResult.Yes, () => fn打开列表(form, c => c.按工程名称查询 = "水仓", delegate {
+				DataGridView grid = TestUi.Find<DataGridView>(form, "dte工程列表2");
+				TestUi.Pick(grid, "工程编码", "P3");
+				TestUi.WhenOpened("Frm工程2", card => {
+					Assert.Equal("P3", TestUi.Find<TextBox>(card, "txt工程编码").Text);
+					Assert.True(TestUi.Find<TextBox>(card, "txt工程编码").ReadOnly);
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = "三号水仓";
+					TestUi.Tool(card, "bar工程", "tool保存");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool修改"));
+
 				TestUi.WhenOpened("Frm工程2", card => {
 					Assert.Equal("", TestUi.Find<TextBox>(card, "txt工程编码").Text);
-					TestUi.Find<TextBox>(card, "txt工程编码").Text = "G9";
-					TestUi.Find<TextBox>(card, "txt工程名称").Text = "新建水仓";
+					TestUi.Find<TextBox>(card, "txt工程编码").Text = "P4";
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = "水仓四";
 					TestUi.Find<DataSelector>(card, "txt工程类别").ValueText = "03";
 					TestUi.Tool(card, "bar工程", "tool保存");
 				}, () => TestUi.Tool(form, "dts工程列表2", "tool添加"));
-				Assert.Equal(new[] { "G9" }, fn编码(form));
-				Assert.Equal("新建水仓", TestDb.Scalar("SELECT 工程名称 FROM 工程 WHERE 工程编码 = 'G9'"));
-				Assert.Equal("03", TestDb.Scalar("SELECT 工程类别 FROM 工程 WHERE 工程编码 = 'G9'"));
+				Assert.Equal(new[] { "P1", "P2", "P3", "P4" }, fn编码(form));
 
-				TestUi.WhenOpened("Frm工程2", card => {
-					Assert.Equal("G9", TestUi.Find<TextBox>(card, "txt工程编码").Text);
-					Assert.True(TestUi.Find<TextBox>(card, "txt工程编码").ReadOnly);
-					TestUi.Find<TextBox>(card, "txt工程名称").Text = "一号水仓";
-					TestUi.Tool(card, "bar工程", "tool保存");
-				}, () => TestUi.Tool(form, "dts工程列表2", "tool修改"));
-				
-				Assert.Equal("一号水仓", TestDb.Scalar("SELECT 工程名称 FROM 工程 WHERE 工程编码 = 'G9'"));
-
+				TestUi.Pick(grid, "工程编码", "P2");
 				TestUi.WhenOpened("Frm工程2", card => TestUi.Tool(card, "bar工程", "tool删除"), () => TestUi.Tool(form, "dts工程列表2", "tool删除"));
-				Assert.Empty(fn编码(form));
+				Assert.Equal(new[] { "P1", "P3", "P4" }, fn编码(form));
 			}));
-			Assert.Equal(new[] { "是否删除工程“一号水仓”？" }, boxes);
-			Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM 工程 WHERE 工程编码 = 'G9'"));
+			Assert.Equal(new[] { "是否删除工程“水仓二”？" }, boxes);
+			Assert.Equal("水仓一,三号水仓,水仓四", TestDb.Scalar("SELECT string_agg(工程名称, ',' ORDER BY 工程编码) FROM 工程 WHERE 工程编码 LIKE 'P%'"));
 		}
 
 		[Fact]

@@ -66,6 +66,20 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void A_deleted_formula_is_gone_from_the_table_after_saving() {
+			TestDb.Exec("DELETE FROM 工资公式 WHERE 单位标识 = '01'; INSERT INTO 工资公式 (单位标识, 计算顺序, 公式名称, 禁用) VALUES ('01', 1, '甲', false), ('01', 2, '乙', false), ('01', 3, '丙', false)");
+			frm工资公式_列表 form = new frm工资公式_列表();
+			var boxes = TestUi.Answering(DialogResult.Yes, () => TestUi.Open(form, delegate {
+				DataGridView grid = fn表格(form);
+				TestUi.Pick(grid, "公式名称", "乙");
+				TestUi.Tool(form, "bar工具条", "tool删除");
+				TestUi.Tool(form, "bar工具条", "tool保存");
+			}));
+			Assert.Equal(new[] { "真的要删除吗？", "保存成功！" }, boxes);
+			Assert.Equal("甲,丙", TestDb.Scalar("SELECT string_agg(公式名称, ',' ORDER BY 计算顺序) FROM 工资公式 WHERE 单位标识 = '01'"));
+		}
+
+		[Fact]
 		public void Checking_the_current_formula_marks_a_bad_one_until_it_is_fixed() {
 			TestDb.Exec("DELETE FROM 工资公式 WHERE 单位标识 = '01'; INSERT INTO 工资公式 (单位标识, 计算顺序, 公式名称, 公式SQL语句, 禁用) VALUES ('01', 1, '坏公式', 'UPDATE 职工 SET 无此列 = 1', false)");
 			frm工资公式_列表 form = new frm工资公式_列表();

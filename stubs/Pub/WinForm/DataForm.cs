@@ -37,7 +37,8 @@ namespace Pub.WinForm
 
         /// <summary>
         /// The form's binding source. Setting it makes the form work on the caller's rows: the form's own binding source is
-        /// chained to the given one, so the designer's bindings stay and changes show in the caller's list. Set DataMode first.
+        /// chained to the given one, so the designer's bindings stay and changes show in the caller's list, and it starts on the
+        /// caller's current row (Mono starts a chained binding source on its first row).
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public DataSouce DataSource
@@ -54,6 +55,7 @@ namespace Pub.WinForm
                 }
                 dataSource.DataSource = value;
                 if (dataSource.DataMember != "") dataSource.DataMember = "";
+                CurrentRecordPosition = value.Position;
             }
         }
 
@@ -119,9 +121,19 @@ namespace Pub.WinForm
             _toolStrip?.fn显示记录位置(dataSource.Position + 1, dataSource.Count);
         }
 
-        /// <summary>A tool bar click no handler marked Handled.</summary>
+        /// <summary>A tool bar click no handler marked Handled: the Data… events are raised only when the tool bar's CanRaise is set.</summary>
         private void fn工具条(string name)
         {
+            switch (name)
+            {
+                case "tool取消": dataSource.CancelEdit(); return;
+                case "tool关闭": Close(); return;
+                case "tool首记录": dataSource.MoveFirst(); return;
+                case "tool前记录": dataSource.MovePrevious(); return;
+                case "tool下记录": dataSource.MoveNext(); return;
+                case "tool末记录": dataSource.MoveLast(); return;
+            }
+            if (!_toolStrip.CanRaise) return;
             switch (name)
             {
                 case "tool查询": DataQuerying?.Invoke(this, EventArgs.Empty); break;
@@ -133,12 +145,6 @@ namespace Pub.WinForm
                     dataSource.EndEdit();
                     DataSaving?.Invoke(this, new DataFormCancelEventArgs());
                     break;
-                case "tool取消": dataSource.CancelEdit(); break;
-                case "tool关闭": Close(); break;
-                case "tool首记录": dataSource.MoveFirst(); break;
-                case "tool前记录": dataSource.MovePrevious(); break;
-                case "tool下记录": dataSource.MoveNext(); break;
-                case "tool末记录": dataSource.MoveLast(); break;
             }
         }
 

@@ -29,6 +29,15 @@ namespace Pub.WinForm
             }
         }
 
+        /// <summary>Makes the new row current, as on .NET: Mono leaves a binding source chained to another on the row it was on.</summary>
+        public override object AddNew()
+        {
+            object row = base.AddNew();
+            int index = List.IndexOf(row);
+            if (index >= 0) Position = index;
+            return row;
+        }
+
         /// <summary>The binding source that holds the rows; itself unless set to another one.</summary>
         public BindingSource InnerBindingSource
         {

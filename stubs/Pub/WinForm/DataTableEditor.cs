@@ -261,6 +261,25 @@ namespace Pub.WinForm
             return base.ProcessDataGridViewKey(e);
         }
 
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new RowCollection(this);
+        }
+
+        /// <summary>Removing a bound row deletes its data row, as on .NET: Mono's grid would drop only the row it shows.</summary>
+        private class RowCollection : DataGridViewRowCollection
+        {
+            public RowCollection(DataGridView grid) : base(grid) { }
+
+            public override void RemoveAt(int index)
+            {
+                DataGridView grid = DataGridView;
+                CurrencyManager manager = grid.DataSource == null || grid.BindingContext == null ? null : grid.BindingContext[grid.DataSource, grid.DataMember] as CurrencyManager;
+                if (manager != null && index < manager.Count && !this[index].IsNewRow) manager.RemoveAt(index);
+                else base.RemoveAt(index);
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && totalPanel != null && totalPanel.Parent != this) totalPanel.Dispose();

@@ -18,7 +18,7 @@ namespace Pub.WinForm
         private bool _showQuery = true, _showFind = true, _showNavigator = true, _showAttachment = true, _showSave = true, _showPrintPreview = true,
             _showPrint = true, _showExport = true, _showAddNew = true, _showEdit = true, _showDelete = true, _showView = true, _showCancelEdit = true, _showClose = true;
 
-        /// <summary>Set by DataForm.DataToolStrip: the default handling of a click nobody marked Handled.</summary>
+        /// <summary>Set by DataForm.DataToolStrip: the default handling of a click nobody marked Handled (the form reads CanRaise).</summary>
         internal Action<string> fn默认处理;
 
         public event HandledEventHandler 查询Click;
@@ -59,7 +59,8 @@ namespace Pub.WinForm
             Items.Add(button);
         }
 
-        /// <summary>When false, the buttons raise only the strip's own events, not the attached form's.</summary>
+        /// <summary>When false, the buttons raise only the strip's own events, not the attached form's Data… events; closing, moving
+        /// between rows and cancelling an edit still work.</summary>
         [DefaultValue(true)]
         public bool CanRaise { get; set; } = true;
 
@@ -142,7 +143,7 @@ namespace Pub.WinForm
             }
             HandledEventArgs args = new HandledEventArgs();
             handler?.Invoke(this, args);
-            if (!args.Handled && CanRaise) fn默认处理?.Invoke(name);
+            if (!args.Handled) fn默认处理?.Invoke(name);
         }
     }
 }
