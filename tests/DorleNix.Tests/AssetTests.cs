@@ -79,6 +79,42 @@ namespace DorleNix.Tests {
 			Assert.Empty(boxes);
 		}
 
+		/// <summary>Presses Enter in the grid, as the keyboard does.</summary>
+		static void fn回车(DataGridView grid) {
+			typeof(DataGridView).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { Keys.Enter });
+		}
+
+		static void fn输入(DataGridView grid, string text) {
+			grid.BeginEdit(true);
+			grid.EditingControl.Text = text;
+			fn回车(grid);
+		}
+
+		[Fact]
+		public void A_new_attribute_row_takes_its_category_and_next_ID_and_is_saved_with_an_edited_row() {
+			TestDb.Exec("INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级) VALUES ('06', '06', '泵类', 1, 1, NULL);"
+				+ "INSERT INTO ZC资产类别属性 (资产类别ID, 属性ID, 属性名称, 数据类型) VALUES ('06', 1, '扬程', '数值'), ('06', 2, '流量', '数值')");
+			Frm资产类别维护 form = new Frm资产类别维护();
+			var boxes = TestUi.Answering(DialogResult.No, () => TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+				DataGridView grid = TestUi.Find<DataGridView>(form, "grid类别属性");
+				tree.SelectedNode = fn节点(tree, "06");
+				tree.SelectedNode = fn节点(tree, "01");
+				tree.SelectedNode = fn节点(tree, "06");
+				Assert.Equal(3, grid.Rows.Count);
+				grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["属性名称"].Value as string == "流量").Cells["属性名称"];
+				fn输入(grid, "流速");
+				grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["属性名称"];
+				fn输入(grid, "功率");
+				fn输入(grid, "数值");
+				grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["属性名称"];
+				tree.Focus();
+				tree.SelectedNode = fn节点(tree, "01");
+			}));
+			Assert.Empty(boxes);
+			Assert.Equal("1扬程,2流速,3功率", TestDb.Scalar("SELECT string_agg(属性ID || 属性名称, ',' ORDER BY 属性ID) FROM ZC资产类别属性 WHERE 资产类别ID = '06'"));
+		}
+
 		[Fact]
 		public void A_status_is_added_and_saved() {
 			Frm资产状态维护 form = new Frm资产状态维护();

@@ -19,31 +19,12 @@ namespace Pub.WinForm
         private string[] totalColumns = new string[0];
         private int columnTitleHeight = 23;
 
-        /// <summary>
-        /// Assigning the same source again rebinds the grid: Mono's grid misses the rows added to a bound table after it was
-        /// cleared, and the forms reassign their source after each refill.
-        /// </summary>
-        public new object DataSource
-        {
-            get { return base.DataSource; }
-            set
-            {
-                if (value != null && value == base.DataSource) base.DataSource = null;
-                base.DataSource = value;
-            }
-        }
+        private CurrencyManager boundManager;
+        private DataRowView addedRow;
+        private bool addingRow;
 
-        public new string DataMember
-        {
-            get { return base.DataMember; }
-            set
-            {
-                object source = base.DataSource;
-                if (source != null && value == base.DataMember) base.DataSource = null;
-                base.DataMember = value;
-                if (source != null && base.DataSource == null) base.DataSource = source;
-            }
-        }
+        /// <summary>The currency manager of the bound list; null when the grid is not bound.</summary>
+        private CurrencyManager DataManager => DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
 
         /// <summary>Ctrl + header click adds the column to the sort (a plain click sorts by that column alone).</summary>
         public bool AllowMutiColumnSort { get; set; }
@@ -184,15 +165,104 @@ namespace Pub.WinForm
             else UpdateTotals();
         }
 
+        /// <summary>
+        /// Mono's grid keeps its last row when it clears its rows: a row left from the former binding stands before the bound rows
+        /// and is dropped here. It also appends a row added to the bound list after the new-row line; the line is made last again.
+        /// </summary>
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
+            CurrencyManager manager = DataManager;
+            addedRow = null;
+            if (manager != boundManager)
+            {
+                if (boundManager != null) boundManager.ListChanged -= BoundListChanged;
+                boundManager = manager;
+                if (manager != null) manager.ListChanged += BoundListChanged;
+            }
+            if (manager != null && Rows.Count > manager.Count) TrimRows(manager);
             if (AutoSetColumnsFormat) ReSetColumnsFormat(false);
             base.OnDataBindingComplete(e);
             TotalsChanged();
         }
 
+        private void BoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            CurrencyManager manager = DataManager;
+            if (e.ListChangedType == ListChangedType.ItemAdded && sender == manager && AllowUserToAddRows) TrimRows(manager);
+        }
+
+        /// <summary>Drops the rows beyond the bound list's (the grid shows rows by position) and puts the new-row line last.</summary>
+        private void TrimRows(CurrencyManager manager)
+        {
+            bool line = AllowUserToAddRows;
+            AllowUserToAddRows = false;
+            while (Rows.Count > manager.Count) Rows.Remove(Rows[Rows.Count - 1]);
+            AllowUserToAddRows = line;
+        }
+
+        /// <summary>Bound grids add their rows in SetCurrentCellAddressCore; Mono's own handling would keep the started row as the
+        /// new-row line, showing none of its values.</summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (DataManager == null) base.OnUserAddedRow(e);
+        }
+
+        /// <summary>
+        /// In a bound grid, entering the new-row line adds a row to the list, as on .NET: DefaultValuesNeeded fills it (Mono's grid
+        /// never raises it) and the line stays below it. A row the user leaves untouched is taken back. Mono's grid also moves onto
+        /// the line when a row is added to its list before it shows that row; that adds nothing.
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            CurrencyManager manager = DataManager;
+            if (manager == null || addingRow) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            if (IsCurrentCellInEditMode && !EndEdit()) return false;
+            bool toLine = rowIndex >= 0 && rowIndex == NewRowIndex && rowIndex == manager.Count;
+            int addedIndex = addedRow == null ? -1 : manager.List.IndexOf(addedRow);
+            if (addedIndex >= 0 && rowIndex != addedIndex)
+            {
+                if (toLine || !DropUntouchedRow()) return false;
+                if (rowIndex > addedIndex) rowIndex--;
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            if (!toLine) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            addingRow = true;
+            try
+            {
+                manager.AddNew();
+                manager.EndCurrentEdit();
+                addedRow = manager.Current as DataRowView;
+                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[rowIndex]));
+                return moved;
+            }
+            finally
+            {
+                addingRow = false;
+            }
+        }
+
+        /// <summary>Takes back the row the user started and left untouched.</summary>
+        private bool DropUntouchedRow()
+        {
+            DataRowView added = addedRow;
+            addedRow = null;
+            if (added == null || DataManager == null || DataManager.List.IndexOf(added) < 0) return true;
+            if (!base.SetCurrentCellAddressCore(-1, -1, false, false, false)) return false;
+            added.Delete();
+            return true;
+        }
+
+        /// <summary>Leaving the grid ends the cell's edit, as on .NET (Mono's grid keeps it open), and takes back an untouched started row.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (EndEdit()) DropUntouchedRow();
+            base.OnLeave(e);
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
+            if (!addingRow && addedRow != null && e.RowIndex >= 0 && (Rows[e.RowIndex].DataBoundItem as DataRowView)?.Row == addedRow.Row) addedRow = null;
             base.OnCellValueChanged(e);
             TotalsChanged();
         }
@@ -212,7 +282,7 @@ namespace Pub.WinForm
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
         {
             DataGridViewColumn column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex] : null;
-            object list = DataSource == null || BindingContext == null ? null : (BindingContext[DataSource, DataMember] as CurrencyManager)?.List;
+            object list = DataManager?.List;
             if (!AllowMutiColumnSort || (ModifierKeys & Keys.Control) == 0 || column == null || column.DataPropertyName == ""
                 || column.SortMode == DataGridViewColumnSortMode.NotSortable || !(list is BindingSource || list is DataView))
             {
@@ -273,8 +343,7 @@ namespace Pub.WinForm
 
             public override void RemoveAt(int index)
             {
-                DataGridView grid = DataGridView;
-                CurrencyManager manager = grid.DataSource == null || grid.BindingContext == null ? null : grid.BindingContext[grid.DataSource, grid.DataMember] as CurrencyManager;
+                CurrencyManager manager = ((DataTableEditor)DataGridView).DataManager;
                 if (manager != null && index < manager.Count && !this[index].IsNewRow) manager.RemoveAt(index);
                 else base.RemoveAt(index);
             }
