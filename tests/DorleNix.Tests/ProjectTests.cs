@@ -54,7 +54,7 @@ namespace DorleNix.Tests {
 
 		[Fact]
 		public void The_card_adds_edits_and_deletes_the_list_s_current_project() {
-			TestDb.Exec("INSERT INTO 工程 (工程编码, 工程名称, 工程类别, 工程状态) VALUES ('P1', '水仓一', '03', '0'), ('P2', '水仓二', '03', '0'), ('P3', '水仓三', '03', '0')");
+			TestDb.Exec("INSERT INTO 工程 (工程编码, 工程名称, 工程类别, 工程量, 工程状态) VALUES ('P1', '水仓一', '03', NULL, '0'), ('P2', '水仓二', '03', NULL, '0'), ('P3', '水仓三', '03', 10, '0')");
 			Frm工程_列表2 form = new Frm工程_列表2();
 			var boxes = TestUi.Answering(DialogResult.Yes, () => fn打开列表(form, c => c.按工程名称查询 = "水仓", delegate {
 				DataGridView grid = TestUi.Find<DataGridView>(form, "dte工程列表2");

@@ -112,8 +112,25 @@ namespace Pub.WinForm
 
         protected override void OnLoad(EventArgs e)
         {
-            if (!DesignMode) InitializeDataForm?.Invoke(this, EventArgs.Empty);
+            if (!DesignMode)
+            {
+                fn启用格式化(this);
+                InitializeDataForm?.Invoke(this, EventArgs.Empty);
+            }
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// The forms' bindings all ask for formatting (an empty text stands for DBNull), which Mono's Binding constructor drops:
+        /// without it, showing a row with an empty number after one with a value throws.
+        /// </summary>
+        private static void fn启用格式化(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings) binding.FormattingEnabled = true;
+                fn启用格式化(control);
+            }
         }
 
         private void fn显示记录位置()
