@@ -3,7 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-export DORLENIX_CONNECTION=${DORLENIX_CONNECTION:-"Host=localhost;Database=dorlenix_test;Username=dorlenix;Password=dorlenix;Search Path=dbo,public"}
+export DORLENIX_CONNECTION=${DORLENIX_CONNECTION:-"Host=localhost;Database=dorlenix_test;Username=dorlenix;Password=dorlenix;Search Path=dbo,pg_catalog,public"}
 bash db/load.sh dorlenix_test
 dotnet build DorleNix.sln -nologo -v q
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \

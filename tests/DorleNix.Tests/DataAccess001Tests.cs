@@ -89,6 +89,13 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void A_lower_case_query_code_finds_the_subject_as_SQL_Server_s_LIKE_does() {
+			TestDb.Exec("INSERT INTO 科目 (科目编码, 科目名称, 拼音, 级别, 末级) VALUES ('Y01', '运输费', 'YSF', 1, 1)");
+			using (da科目 da = new da科目())
+				Assert.Equal("Y01", da.fn查询科目("", "", "ysf", "").科目.Rows.Cast<DataRow>().Single()["科目编码"]);
+		}
+
+		[Fact]
 		public void A_failed_save_in_a_transaction_rolls_back() {
 			Data成本项目 ds = new Data成本项目();
 			ds.成本项目.Rows.Add("R1", "回滚一", null);
