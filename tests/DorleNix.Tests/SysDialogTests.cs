@@ -76,6 +76,21 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void A_user_managing_two_departments_signs_in_without_one_and_gets_his_warehouses() {
+			TestDb.Exec("INSERT INTO users (登录名, 名称, 级别, 管理部门) VALUES ('赵六', '赵六', 2, 'W01,W02');"
+				+ "INSERT INTO 用户仓库 (登录名, 仓库编码, 管理, 查询, 申请) VALUES ('赵六', 'WK1', 1, 1, 1), ('赵六', 'WK2', 1, 1, 1)");
+			DorleNix.WinUI.Program.fn登录("王五");
+			Assert.Equal("W01", State.CurrentUser.管理部门);
+			DorleNix.WinUI.Program.fn登录("赵六");
+			Assert.Equal("", State.CurrentUser.管理部门);
+			Select物料仓库 form = new Select物料仓库();
+			TestUi.Select(form, delegate {
+				TestUi.Click(form, "btn查询");
+				Assert.Equal(new[] { "WK1", "WK2" }, TestUi.Column(form.SelectTable, "仓库编码"));
+			});
+		}
+
+		[Fact]
 		public void Select受限部门_列表_returns_a_permitted_department() {
 			Select受限部门_列表 form = new Select受限部门_列表();
 			DataSelector box = TestUi.Select(form, delegate {
