@@ -19,6 +19,7 @@ namespace Pub.WinForm
         private DataRow dataRow;
         private bool settingText;
         private ListView list;
+        private DropDown popup;
 
         public string[] ColumnNames { get; set; } = new string[0];
         public string[] ColumnTexts { get; set; } = new string[0];
@@ -85,7 +86,7 @@ namespace Pub.WinForm
             }
         }
 
-        protected bool ListVisible => list != null && list.Visible;
+        protected bool ListVisible => popup != null && !popup.IsDisposed && popup.Visible;
 
         protected virtual void OnValueTextChanged(EventArgs e)
         {
@@ -166,19 +167,20 @@ namespace Pub.WinForm
                 HideList();
                 return;
             }
-            if (list == null)
+            if (popup == null || popup.IsDisposed)  // the form closes its windows when it closes
             {
-                list = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, HideSelection = false, MultiSelect = false, TabStop = false, Visible = false };
+                list = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, HideSelection = false, MultiSelect = false, TabStop = false, Dock = DockStyle.Fill };
                 list.MouseClick += (s, e) =>
                 {
                     ListViewItem item = list.GetItemAt(e.X, e.Y);
                     if (item == null) return;
                     Choose((DataRow)item.Tag);
+                    FindForm()?.Activate();
                     Focus();
                 };
-                list.Leave += (s, e) => { if (!Focused) HideList(); };
+                popup = new DropDown();
+                popup.Controls.Add(list);
             }
-            if (list.Parent != form) form.Controls.Add(list);
 
             list.BeginUpdate();
             list.Columns.Clear();
@@ -203,11 +205,16 @@ namespace Pub.WinForm
             Size size = DisplaySize;
             if (size.Width <= 0 || size.Height <= 0)
                 size = new Size(Math.Max(width + SystemInformation.VerticalScrollBarWidth + 4, Width), (DisplayLines + 1) * (Font.Height + 5) + 4);
-            Point at = form.PointToClient(PointToScreen(new Point(0, Height)));
-            if (at.Y + size.Height > form.ClientSize.Height && at.Y - Height - size.Height >= 0) at.Y -= Height + size.Height;
-            list.Bounds = new Rectangle(at, size);
-            list.Visible = true;
-            list.BringToFront();
+            Point at = PointToScreen(new Point(0, Height));
+            Rectangle screen = Screen.FromControl(this).WorkingArea;
+            if (at.Y + size.Height > screen.Bottom && at.Y - Height - size.Height >= screen.Top) at.Y -= Height + size.Height;
+            popup.Bounds = new Rectangle(at, size);
+            if (!popup.Visible)
+            {
+                popup.Show(form);
+                form.Activate();  // Mono gives the shown window the keyboard: the typing goes on in the text box
+                Focus();
+            }
             SelectItem(list.Items[selected]);
         }
 
@@ -220,7 +227,20 @@ namespace Pub.WinForm
 
         private void HideList()
         {
-            if (list != null) list.Visible = false;
+            if (ListVisible) popup.Hide();
+        }
+
+        /// <summary>The drop-down: a borderless window of the form's, so the list can reach past the form's edge like a combo box's.</summary>
+        private class DropDown : Form
+        {
+            public DropDown()
+            {
+                FormBorderStyle = FormBorderStyle.None;
+                ShowInTaskbar = false;
+                StartPosition = FormStartPosition.Manual;
+            }
+
+            protected override bool ShowWithoutActivation => true;
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -293,9 +313,10 @@ namespace Pub.WinForm
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && list != null)
+            if (disposing && popup != null)
             {
-                list.Dispose();
+                popup.Dispose();
+                popup = null;
                 list = null;
             }
             base.Dispose(disposing);
