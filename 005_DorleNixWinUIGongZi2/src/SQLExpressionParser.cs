@@ -99,7 +99,7 @@ namespace DorleNix.WinUI.GongZi2
 					case 'A': // And 判断
 						// Only AND, OR, NOT and LIKE as whole words (not inside a name such as FLOOR)
 						// become Logic or Symbol nodes. Any other letter is appended to the current word.
-						if( (i + 2) < strExp_.Length && strExp_[i] == 'A' && strExp_[i + 1] == 'N' && strExp_[i + 2] == 'D' && strTemp == "" && ((i + 3) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 3]) || strExp_[i + 3] == '_')))
+						if( (i + 2) < strExp_.Length && strExp_[i] == 'A' && strExp_[i + 1] == 'N' && strExp_[i + 2] == 'D' && fn是整词(strExp_, i, 3, strTemp))
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
 							{
@@ -118,7 +118,7 @@ namespace DorleNix.WinUI.GongZi2
 						}
 						break;
 					case 'O': // Or 判断
-						if( (i+1) < strExp_.Length && strExp_[i]== 'O' && strExp_[i+1]== 'R' && strTemp == "" && ((i + 2) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 2]) || strExp_[i + 2] == '_')))
+						if( (i+1) < strExp_.Length && strExp_[i]== 'O' && strExp_[i+1]== 'R' && fn是整词(strExp_, i, 2, strTemp))
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
 							{
@@ -138,7 +138,7 @@ namespace DorleNix.WinUI.GongZi2
 						}
 						break;
 					case 'N': // Not 判断
-						if( (i + 2) < strExp_.Length && strExp_[i] == 'N' && strExp_[i + 1] == 'O' && strExp_[i + 2] == 'T' && strTemp == "" && ((i + 3) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 3]) || strExp_[i + 3] == '_')))
+						if( (i + 2) < strExp_.Length && strExp_[i] == 'N' && strExp_[i + 1] == 'O' && strExp_[i + 2] == 'T' && fn是整词(strExp_, i, 3, strTemp))
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
 							{
@@ -256,7 +256,7 @@ namespace DorleNix.WinUI.GongZi2
 							&& strExp_[i+1] == 'I' 
 							&& strExp_[i+2] == 'K' 
 							&& strExp_[i+3] == 'E'
-							&& strTemp == "" && ((i + 4) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + 4]) || strExp_[i + 4] == '_'))
+							&& fn是整词(strExp_, i, 4, strTemp)
 							)
 						{
 							if(strTemp.Trim() != "" && strTemp.Length >= 1)
@@ -423,6 +423,12 @@ namespace DorleNix.WinUI.GongZi2
             }
 
             return strQuery;
+		}
+
+		/// <summary>关键字（从 i 起 length 个字符）是整词：前面没有未完的词，后面不接字母、数字或下划线（如 FLOOR 中的 OR 不算）。</summary>
+		private static bool fn是整词(string strExp_, int i, int length, string strTemp)
+		{
+			return strTemp == "" && ((i + length) >= strExp_.Length || !(char.IsLetterOrDigit(strExp_[i + length]) || strExp_[i + length] == '_'));
 		}
 
 		/// <summary>

@@ -260,30 +260,27 @@ namespace DorleNix.Tests {
 
 		[Fact]
 		public void All_departments_list_lets_F5_pick_any_department() {
+			TestDb.Exec("INSERT INTO users (登录名, 名称, 级别, 管理部门) VALUES ('钱八', '钱八', 2, ''); INSERT INTO 用户部门 (登录名, 部门编码) VALUES ('钱八', 'W0101')");
+			State.CurrentUser.登录名 = "钱八";
 			using (Form host = new Form())
-			using (受限部门组合框 box = new 受限部门组合框()) {
+			using (部门框 box = new 部门框()) {
 				host.Controls.Add(box);
 				host.Show();
 				box.fn显示所有部门();
-				Assert.Same(LocalData.ds全部部门, typeof(受限部门组合框).GetField("dsBM", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+				var warnings = TestUi.Answering(DialogResult.OK, () => TestUi.WhenOpened("受限部门组合框TreeSelector", selector => {
+					TreeViewX tree = TestUi.Find<TreeViewX>(selector, "tree部门工程");
+					tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "W01");  // shown as W0101's parent only
+					TestUi.Click(selector, "btn确定");
+				}, box.F5));
+				Assert.Empty(warnings);
+				Assert.Equal("W01", box.ValueText);
+				Assert.Equal("三矿", box.Text);
 			}
 		}
 
-		[Fact]
-		public void frmMultiple_adds_and_removes_values() {
-			frmMultiple form = new frmMultiple();
-			ListView list = null;
-			Assert.Equal(DialogResult.OK, TestUi.ShowDriven(form, delegate {
-				TextBox txt = TestUi.Find<TextBox>(form, "txtValue");
-				txt.Visible = true;
-				list = TestUi.Find<ListView>(form, "listView1");
-				txt.Text = "甲"; TestUi.Click(form, "btnAdd");
-				txt.Text = "乙"; TestUi.Click(form, "btnAdd");
-				list.Items[0].Selected = true;
-				TestUi.Click(form, "btnDelete");
-				TestUi.Click(form, "btnOK");
-			}));
-			Assert.Equal(new[] { "乙" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+		/// <summary>The department box, with F5 pressed as the keyboard does.</summary>
+		class 部门框 : 受限部门组合框 {
+			public void F5() { OnKeyDown(new KeyEventArgs(Keys.F5)); }
 		}
 
 		static Form fn树选择器(string name) {

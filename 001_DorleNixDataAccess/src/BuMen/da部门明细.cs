@@ -6,7 +6,7 @@ using DorleNix.Common.BuMen;
 using DorleNix.Common.JiChu;
 
 namespace DorleNix.DataAccess.BuMen {
-	/// <summary>部门明细：部门的科目、工程及用户可见的部门树（fn查询收支结算部门 在 da部门明细.收支结算部门.cs）。</summary>
+	/// <summary>部门明细：部门的科目、工程、用户可见的部门树及收支结算部门。</summary>
 	public class da部门明细 : daBase {
 		/// <summary>
 		/// 用户有权限的科目（用户科目）。

@@ -7,7 +7,7 @@ using DorleNix.Common.ZiChan2;
 namespace DorleNix.DataAccess.ZiChan2 {
 	public class da资产列表: daBase{
 		/// <summary>
-		/// 类别及其下级类别的资产卡片，填入 ds 的表 ZC资产（先清空）；v_资产状态ID 为空串时不按状态查询。
+		/// 类别及其下级类别的资产卡片，填入 ds 的表 ZC资产（由调用方先清空）；v_资产状态ID 为空串时不按状态查询。
 		/// 每个属性名称（类别自己的、继承的和下级类别的）再成一列，值取自资产属性，资产卡片保存时按属性名称写这些列。
 		/// </summary>
 		public void fn查询ZC资产根据树(DataSet dsSource, string v_资产类别ID, string v_资产状态ID){

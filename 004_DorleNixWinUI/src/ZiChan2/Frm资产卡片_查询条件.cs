@@ -9,7 +9,7 @@ using Pub.WinForm;
 namespace DorleNix.WinUI.ZiChan2
 {
     /// <summary>
-    /// 资产卡片查询条件：按资产状态（含其下级状态）查询所选类别的卡片；空为全部。
+    /// 资产卡片查询条件：按资产状态查询所选类别的卡片，只取该状态的卡片；空为全部。
     /// </summary>
     public class Frm资产卡片_查询条件 : FormEx
     {

@@ -157,7 +157,6 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             this.btnDelete.Size = new System.Drawing.Size(56, 23);
             this.btnDelete.TabIndex = 14;
             this.btnDelete.Text = "删除(&D)";
-            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             this.btnDelete.UseVisualStyleBackColor = true;
             // 
             // btnAdd
@@ -168,7 +167,6 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             this.btnAdd.Size = new System.Drawing.Size(56, 23);
             this.btnAdd.TabIndex = 15;
             this.btnAdd.Text = "添加(&A)";
-            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             this.btnAdd.UseVisualStyleBackColor = true;
             // 
             // listView1

@@ -19,36 +19,12 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
         }
 
         /// <summary>
-        /// Nothing is set up on load.
+        /// Nothing is set up on load; the add, delete and clear buttons have no handlers wired to
+        /// them.
         /// </summary>
         private void frmMultiple_Load(object sender, EventArgs e)
         {
         
-        }
-
-        /// <summary>
-        /// 添加：把显示的录入控件中的值加入列表。
-        /// </summary>
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            foreach (Control ctl in new Control[] { imeValue, cmbValue, ntbValue, datValue, txtValue })
-            {
-                if (ctl.Visible && ctl.Text.Trim() != "")
-                {
-                    listView1.Items.Add(ctl.Text.Trim());
-                }
-            }
-        }
-
-        /// <summary>
-        /// 删除：移去列表中选中的值。
-        /// </summary>
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            foreach (ListViewItem item in listView1.SelectedItems)
-            {
-                listView1.Items.Remove(item);
-            }
         }
 
         #endregion
