@@ -260,7 +260,9 @@ namespace DorleNix.Tests {
 
 		[Fact]
 		public void All_departments_list_lets_F5_pick_any_department() {
-			TestDb.Exec("INSERT INTO users (登录名, 名称, 级别, 管理部门) VALUES ('钱八', '钱八', 2, ''); INSERT INTO 用户部门 (登录名, 部门编码) VALUES ('钱八', 'W0101')");
+			DataRow 上级 = LocalData.ds全部部门.部门.Rows[0];  // a department of the cached list, shown in the tree as the parent of 钱八's only one
+			TestDb.Exec("INSERT INTO 部门 (部门编码, 部门名称, 级别, 末级, 上级部门编码) VALUES (@p0, '钱八组', 9, 1, @p1); INSERT INTO users (登录名, 名称, 级别, 管理部门) VALUES ('钱八', '钱八', 2, '');"
+				+ "INSERT INTO 用户部门 (登录名, 部门编码) VALUES ('钱八', @p0)", 上级["部门编码"] + "Q8", 上级["部门编码"]);
 			State.CurrentUser.登录名 = "钱八";
 			using (Form host = new Form())
 			using (部门框 box = new 部门框()) {
@@ -269,12 +271,12 @@ namespace DorleNix.Tests {
 				box.fn显示所有部门();
 				var warnings = TestUi.Answering(DialogResult.OK, () => TestUi.WhenOpened("受限部门组合框TreeSelector", selector => {
 					TreeViewX tree = TestUi.Find<TreeViewX>(selector, "tree部门工程");
-					tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "W01");  // shown as W0101's parent only
+					tree.LocateTreeNode(((DataTable)tree.DataSource).Rows.Find(上级["部门编码"]));
 					TestUi.Click(selector, "btn确定");
 				}, box.F5));
 				Assert.Empty(warnings);
-				Assert.Equal("W01", box.ValueText);
-				Assert.Equal("三矿", box.Text);
+				Assert.Equal(上级["部门编码"], box.ValueText);
+				Assert.Equal(上级["部门名称"], box.Text);
 			}
 		}
 
