@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DorleNix.Common.BuMen;
 using DorleNix.Common.JiChu;

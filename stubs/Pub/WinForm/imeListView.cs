@@ -167,7 +167,7 @@ namespace Pub.WinForm
                 HideList();
                 return;
             }
-            if (popup == null || popup.IsDisposed)  // the form closes its windows when it closes
+            if (popup == null || popup.IsDisposed)  // made again once the form that owned it has disposed it
             {
                 list = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, HideSelection = false, MultiSelect = false, TabStop = false, Dock = DockStyle.Fill };
                 list.MouseClick += (s, e) =>
