@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZiChan2;
 using Pub.WinForm;
@@ -116,6 +117,29 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void The_Delete_key_removes_attribute_rows_only_after_yes() {
+			TestDb.Exec("INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级) VALUES ('08', '08', '阀门', 1, 1, NULL);"
+				+ "INSERT INTO ZC资产类别属性 (资产类别ID, 属性ID, 属性名称, 数据类型) VALUES ('08', 1, '口径', '数值'), ('08', 2, '压力', '数值')");
+			Frm资产类别维护 form = new Frm资产类别维护();
+			TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+				DataGridView grid = TestUi.Find<DataGridView>(form, "grid类别属性");
+				tree.SelectedNode = fn节点(tree, "08");
+				DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["属性名称"].Value as string == "压力");
+				grid.CurrentCell = row.Cells["属性名称"];
+				grid.ClearSelection();
+				row.Selected = true;
+				MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+				Assert.Equal(new[] { "真的要删除选中的 1 行吗？" }, TestUi.Answering(DialogResult.No, () => keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) })));
+				Assert.Equal(new[] { "口径", "压力" }, TestUi.Column(grid, "属性名称"));
+				TestUi.Answering(DialogResult.Yes, () => keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) }));
+				Assert.Equal(new[] { "口径" }, TestUi.Column(grid, "属性名称"));
+				tree.SelectedNode = fn节点(tree, "01");
+			});
+			Assert.Equal("口径", TestDb.Scalar("SELECT string_agg(属性名称, ',') FROM ZC资产类别属性 WHERE 资产类别ID = '08'"));
+		}
+
+		[Fact]
 		public void A_status_is_added_and_saved() {
 			Frm资产状态维护 form = new Frm资产状态维护();
 			var boxes = TestUi.Answering(DialogResult.Yes, () => TestUi.Open(form, delegate {
@@ -180,6 +204,30 @@ namespace DorleNix.Tests {
 					TestUi.Tool(card, "bar资产卡片", "tool关闭");
 					Assert.True(closed);
 				}, () => TestUi.Tool(form, "bar资产卡片", "tool查看"));
+			}));
+			Assert.Empty(boxes);
+		}
+
+		[Fact]
+		public void The_card_s_cancel_takes_back_every_box_changed_on_the_row() {
+			TestDb.Exec(@"INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级) VALUES ('07', '07', '电机', 1, 1, NULL);
+				INSERT INTO ZC资产 (资产ID, 资产编码, 资产名称, 资产简称, 资产类别ID, 资产状态ID) VALUES (1071, 'M1', '主电机', '主机', '07', '01'), (1072, 'M2', '副电机', '副机', '07', '01');");
+			Frm资产卡片_列表 form = new Frm资产卡片_列表();
+			var boxes = TestUi.Answering(DialogResult.No, () => TestUi.Open(form, delegate {
+				TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+				DataGridView grid = TestUi.Find<DataGridView>(form, "grid资产卡片");
+				tree.SelectedNode = fn节点(tree, "07");
+				TestUi.Pick(grid, "资产编码", "M2");
+				TestUi.WhenOpened("Frm资产卡片", card => {
+					TextBox 名称 = TestUi.Find<TextBox>(card, "txt资产名称"), 简称 = TestUi.Find<TextBox>(card, "txt资产简称");
+					名称.Focus();
+					名称.Text = "新电机";
+					简称.Focus();
+					简称.Text = "新机";
+					TestUi.Tool(card, "bar资产卡片", "tool取消");
+					Assert.Equal("副电机/副机", 名称.Text + "/" + 简称.Text);
+				}, () => TestUi.Tool(form, "bar资产卡片", "tool修改"));
+				Assert.Equal(new[] { "主电机", "副电机" }, TestUi.Column(grid, "资产名称"));
 			}));
 			Assert.Empty(boxes);
 		}

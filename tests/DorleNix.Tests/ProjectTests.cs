@@ -84,6 +84,28 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void Closing_the_card_unsaved_takes_back_its_new_row_or_its_edit() {
+			TestDb.Exec("INSERT INTO 工程 (工程编码, 工程名称, 工程类别, 工程状态, 备注) VALUES ('F1', '风井一', '03', '0', '旧'), ('F2', '风井二', '03', '0', NULL)");
+			Frm工程_列表2 form = new Frm工程_列表2();
+			var boxes = TestUi.Answering(DialogResult.OK, () => fn打开列表(form, c => c.按工程名称查询 = "风井", delegate {
+				DataGridView grid = TestUi.Find<DataGridView>(form, "dte工程列表2");
+				TestUi.WhenOpened("Frm工程2", card => TestUi.Find<TextBox>(card, "txt工程编码").Text = "F3", () => TestUi.Tool(form, "dts工程列表2", "tool添加"));
+				Assert.Equal(new[] { "F1", "F2" }, fn编码(form));
+
+				TestUi.Pick(grid, "工程编码", "F1");
+				TestUi.WhenOpened("Frm工程2", card => TestUi.Find<TextBox>(card, "txt备注").Text = "未保存", () => TestUi.Tool(form, "dts工程列表2", "tool修改"));
+				Assert.Equal("旧", ((DataRowView)grid.CurrentRow.DataBoundItem)["备注"]);
+				TestUi.Pick(grid, "工程编码", "F2");
+				TestUi.WhenOpened("Frm工程2", card => {
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = "二号风井";
+					TestUi.Tool(card, "bar工程", "tool保存");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool修改"));
+			}));
+			Assert.Empty(boxes);
+			Assert.Equal("风井一:旧,二号风井:", TestDb.Scalar("SELECT string_agg(工程名称 || ':' || coalesce(备注, ''), ',' ORDER BY 工程编码) FROM 工程 WHERE 工程编码 LIKE 'F%'"));
+		}
+
+		[Fact]
 		public void Select工程类别_filters_as_the_user_types_and_returns_the_choice() {
 			Select工程类别 form = new Select工程类别();
 			DataSelector box = TestUi.Select(form, delegate {

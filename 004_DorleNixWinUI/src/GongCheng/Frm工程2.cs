@@ -143,8 +143,8 @@ namespace DorleNix.WinUI.GongCheng
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            // A new row that was not saved is dropped.
-            if (dataSource.Current is DataRowView view && view.IsNew) dataSource.CancelEdit();
+            // Closed without 保存: a new row is dropped and an edit taken back.
+            if (DialogResult != DialogResult.OK) dataSource.CancelEdit();
             base.OnFormClosed(e);
         }
     }

@@ -114,22 +114,28 @@ namespace Pub.WinForm
         {
             if (!DesignMode)
             {
-                fn启用格式化(this);
+                fn设置绑定(this);
                 InitializeDataForm?.Invoke(this, EventArgs.Empty);
             }
             base.OnLoad(e);
         }
 
         /// <summary>
-        /// The forms' bindings all ask for formatting (an empty text stands for DBNull), which Mono's Binding constructor drops:
-        /// without it, showing a row with an empty number after one with a value throws.
+        /// Gives the bindings what .NET's have and Mono's lack. The forms' bindings all ask for formatting (an empty text stands
+        /// for DBNull), which Mono's Binding constructor drops: without it, showing a row with an empty number after one with a
+        /// value throws. And a value written through a binding first begins an edit of the current row, so that 取消 takes back
+        /// every change made to the row, not only the last box's.
         /// </summary>
-        private static void fn启用格式化(Control parent)
+        private static void fn设置绑定(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
-                foreach (Binding binding in control.DataBindings) binding.FormattingEnabled = true;
-                fn启用格式化(control);
+                foreach (Binding binding in control.DataBindings)
+                {
+                    binding.FormattingEnabled = true;
+                    binding.Parse += (s, e) => (binding.BindingManagerBase.Current as IEditableObject)?.BeginEdit();
+                }
+                fn设置绑定(control);
             }
         }
 

@@ -38,6 +38,22 @@ namespace Pub.WinForm
             return row;
         }
 
+        /// <summary>
+        /// Takes back the current row's edit; a new row is removed. Mono's CurrencyManager pushes a removed new row's old
+        /// position to this source's bindings and throws, so a new row is taken back through its view with the bindings suspended.
+        /// </summary>
+        public new void CancelEdit()
+        {
+            if (Position < 0 || !(Current is DataRowView view && view.IsNew))
+            {
+                base.CancelEdit();
+                return;
+            }
+            SuspendBinding();
+            try { view.CancelEdit(); }
+            finally { ResumeBinding(); }
+        }
+
         /// <summary>The binding source that holds the rows; itself unless set to another one.</summary>
         public BindingSource InnerBindingSource
         {

@@ -12,8 +12,6 @@ namespace Pub.WinForm
     public class DataTableEditor : DataGridView
     {
         private readonly List<KeyValuePair<DataGridViewColumn, bool>> sortColumns = new List<KeyValuePair<DataGridViewColumn, bool>>();
-        private int deleteBatch;
-        private bool deleteAllowed;
         private Label totalPanel;
         private bool totalCount, totalSum, totalsPending;
         private string[] totalColumns = new string[0];
@@ -307,16 +305,15 @@ namespace Pub.WinForm
             base.OnCellBeginEdit(e);
         }
 
-        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        /// <summary>
+        /// Whether the Delete key may remove the selected rows: when WarningDeleteRows is set, only after 是 to its question.
+        /// Mono's grid raises no UserDeletingRow and would remove them at once.
+        /// </summary>
+        private bool fn允许删除()
         {
-            if (deleteBatch == 0)
-            {
-                deleteBatch = Math.Max(1, SelectedRows.Count);
-                deleteAllowed = !SafeReadOnly && (!WarningDeleteRows || Msg.Question("真的要删除选中的 " + deleteBatch + " 行吗？") == DialogResult.Yes);
-            }
-            deleteBatch--;
-            if (!deleteAllowed) e.Cancel = true;
-            base.OnUserDeletingRow(e);
+            int count = SelectedRows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+            if (!AllowUserToDeleteRows || count == 0) return true;
+            return !SafeReadOnly && (!WarningDeleteRows || Msg.Question("真的要删除选中的 " + count + " 行吗？") == DialogResult.Yes);
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
@@ -328,6 +325,7 @@ namespace Pub.WinForm
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (EnterToTab && (e.KeyData & ~Keys.Shift) == Keys.Enter) return ProcessTabKey(Keys.Tab | (e.KeyData & Keys.Shift));
+            if (e.KeyData == Keys.Delete && !fn允许删除()) return true;
             return base.ProcessDataGridViewKey(e);
         }
 
