@@ -26,7 +26,7 @@ namespace DorleNix.Examples {
 				Console.WriteLine("用法: DorleNix.Examples.exe 类名 [参数 …]，例如 Select科目、Select系统口径 仓库、frm日期范围查询、frmUnitary 显示文本=名称 字段类型=文本");
 				return 1;
 			}
-			State.CurrentUser.登录名 = ConfigurationManager.AppSettings["登录名"];
+			DorleNix.WinUI.Program.fn登录(ConfigurationManager.AppSettings["登录名"]);
 			Config.fn初始化系统配置();
 			Type type = typeof(Parameters).Assembly.GetTypes().First(t => t.Name == args[0]);
 			ConstructorInfo ctor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(c => c.GetParameters().Length).First();

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DorleNix.WinUI.GongCheng;
 using DorleNix.WinUI.GZFP;
@@ -106,15 +107,41 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
-		public void Select工程类别_filters_as_the_user_types_and_returns_the_choice() {
+		public void Select工程类别_queries_by_name_and_returns_the_choice() {
 			Select工程类别 form = new Select工程类别();
 			DataSelector box = TestUi.Select(form, delegate {
 				TestUi.Find<TextBox>(form, "txt名称").Text = "回采";
+				TestUi.Click(form, "btn查询");
 				Assert.Equal(new[] { "02" }, TestUi.Column(TestUi.Find<DataGridView>(form, "dte工程类别2"), "编码"));
 				TestUi.Click(form, "btn确定");
 			});
 			Assert.Equal("02", box.ValueText);
 			Assert.Equal("回采工程", box.Text);
+		}
+
+		/// <summary>Types the letters as the keyboard does: each goes, through the message loop, to the control that has the focus.</summary>
+		static void fn键入(Form form, string letters) {
+			Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+			MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), typeof(Control).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
+			foreach (char letter in letters) {
+				Control focused = form;
+				while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
+				foreach (int message in new[] { 0x100, 0x101 })  // WM_KEYDOWN, WM_KEYUP; the loop makes the WM_CHAR
+					post.Invoke(null, new object[] { focused.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, message), (IntPtr)char.ToUpper(letter), IntPtr.Zero });
+				Application.DoEvents();
+			}
+		}
+
+		[Fact]
+		public void Typing_a_query_code_into_Select工程类别_leaves_it_open() {
+			Select工程类别 form = new Select工程类别();
+			TestUi.Select(form, delegate {
+				TextBox code = TestUi.Find<TextBox>(form, "txt查询码");
+				code.Focus();
+				fn键入(form, "hc");
+				Assert.True(form.Visible);
+				Assert.Equal("hc", code.Text);
+			});
 		}
 
 		[Fact]

@@ -213,6 +213,21 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void The_type_ahead_list_closes_when_another_control_of_its_dialog_takes_the_focus() {
+			frm受限部门年月查询 form = new frm受限部门年月查询();
+			TestUi.ShowDriven(form, delegate {
+				Func<bool> shown = () => Application.OpenForms.Cast<Form>().Any(f => f.Owner == form && f.Visible);
+				受限部门组合框 box = TestUi.Find<受限部门组合框>(form, "txt部门");
+				box.Focus();
+				box.Text = "d";
+				Assert.True(shown());
+				TestUi.Find<ComboBox>(form, "txt年").Focus();
+				Application.DoEvents();
+				Assert.False(shown());
+			});
+		}
+
+		[Fact]
 		public void Tree_selector_refuses_a_department_the_user_may_not_see() {
 			Form selector = fn树选择器("受限部门组合框TreeSelector");
 			selector.GetType().GetProperty("ds部门").SetValue(selector, LocalData.ds部门);

@@ -218,9 +218,7 @@ namespace DorleNix.WinUI.GongCheng
             this.chk自动过滤.TabIndex = 4;
             this.chk自动过滤.Text = "自动过滤";
             this.chk自动过滤.UseVisualStyleBackColor = true;
-            this.txt编码.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
-            this.txt名称.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
-            this.txt查询码.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
+            this.chk自动过滤.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
             // 
             // btn查询
             // 

@@ -167,7 +167,7 @@ namespace Pub.WinForm
                 HideList();
                 return;
             }
-            if (popup == null || popup.IsDisposed)  // made again once the form that owned it has disposed it
+            if (popup == null || popup.IsDisposed)  // made again once its form has closed
             {
                 list = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, HideSelection = false, MultiSelect = false, TabStop = false, Dock = DockStyle.Fill };
                 list.MouseClick += (s, e) =>
@@ -178,8 +178,11 @@ namespace Pub.WinForm
                     FindForm()?.Activate();
                     Focus();
                 };
+                list.LostFocus += (s, e) => HideListUnlessFocused();
                 popup = new DropDown();
                 popup.Controls.Add(list);
+                DropDown made = popup;
+                form.FormClosed += delegate { made.Dispose(); };  // else it is finalized at exit, which Mono's GDI+ may fail on
             }
 
             list.BeginUpdate();
@@ -293,10 +296,16 @@ namespace Pub.WinForm
             if (row != null) Choose(row);
         }
 
-        protected override void OnLeave(EventArgs e)
+        /// <summary>Hides the list once neither the text box nor the list has the focus, as a combo box's list closes.</summary>
+        private void HideListUnlessFocused()
         {
             if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (list != null && !list.Focused && !Focused) HideList(); });
-            base.OnLeave(e);
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+            HideListUnlessFocused();
+            base.OnLostFocus(e);
         }
 
         protected override void OnValidating(CancelEventArgs e)
