@@ -178,7 +178,6 @@ namespace Pub.WinForm
                     FindForm()?.Activate();
                     Focus();
                 };
-                list.LostFocus += (s, e) => HideListUnlessFocused();
                 popup = new DropDown();
                 popup.Controls.Add(list);
                 DropDown made = popup;
@@ -296,15 +295,10 @@ namespace Pub.WinForm
             if (row != null) Choose(row);
         }
 
-        /// <summary>Hides the list once neither the text box nor the list has the focus, as a combo box's list closes.</summary>
-        private void HideListUnlessFocused()
-        {
-            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (list != null && !list.Focused && !Focused) HideList(); });
-        }
-
+        /// <summary>The list closes once the focus has gone elsewhere, as a combo box's list does.</summary>
         protected override void OnLostFocus(EventArgs e)
         {
-            HideListUnlessFocused();
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (list != null && !list.Focused && !Focused) HideList(); });
             base.OnLostFocus(e);
         }
 
