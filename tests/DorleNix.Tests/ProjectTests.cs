@@ -107,6 +107,35 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void Closing_the_card_after_a_refused_save_takes_the_row_back_and_later_saves_work() {
+			TestDb.Exec("INSERT INTO 工程 (工程编码, 工程名称, 工程类别, 工程状态) VALUES ('R1', '溜井一', '03', '0'), ('R2', '溜井二', '03', '0')");
+			Frm工程_列表2 form = new Frm工程_列表2();
+			var boxes = TestUi.Answering(DialogResult.OK, () => fn打开列表(form, c => c.按工程名称查询 = "溜井", delegate {
+				DataGridView grid = TestUi.Find<DataGridView>(form, "dte工程列表2");
+				TestUi.WhenOpened("Frm工程2", card => {
+					TestUi.Find<TextBox>(card, "txt工程编码").Text = "R1";
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = "重复编码";
+					TestUi.Tool(card, "bar工程", "tool保存");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool添加"));
+				Assert.Equal(new[] { "R1", "R2" }, fn编码(form));
+				TestUi.Pick(grid, "工程编码", "R2");
+				TestUi.WhenOpened("Frm工程2", card => {
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = new string('长', 101);
+					TestUi.Tool(card, "bar工程", "tool保存");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool修改"));
+				Assert.Equal("溜井二", ((DataRowView)grid.CurrentRow.DataBoundItem)["工程名称"]);
+				TestUi.WhenOpened("Frm工程2", card => {
+					TestUi.Find<TextBox>(card, "txt工程编码").Text = "R3";
+					TestUi.Find<TextBox>(card, "txt工程名称").Text = "溜井三";
+					TestUi.Tool(card, "bar工程", "tool保存");
+				}, () => TestUi.Tool(form, "dts工程列表2", "tool添加"));
+				Assert.Equal(new[] { "R1", "R2", "R3" }, fn编码(form));
+			}));
+			Assert.Equal(2, boxes.Count);
+			Assert.Equal("R1:溜井一,R2:溜井二,R3:溜井三", TestDb.Scalar("SELECT string_agg(工程编码 || ':' || 工程名称, ',' ORDER BY 工程编码) FROM 工程 WHERE 工程编码 LIKE 'R%'"));
+		}
+
+		[Fact]
 		public void Select工程类别_queries_by_name_and_returns_the_choice() {
 			Select工程类别 form = new Select工程类别();
 			DataSelector box = TestUi.Select(form, delegate {

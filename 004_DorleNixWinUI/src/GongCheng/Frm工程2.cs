@@ -18,6 +18,7 @@ namespace DorleNix.WinUI.GongCheng
         private TextBoxX txt工程编码, txt工程名称, txt拼音, txt工程量单位, txt描述, txt备注, txt工程状态;
         private NumericTextBoxX txt工程量;
         private DataSelector txt工程类别;
+        private DataRow row工程;
 
         public Frm工程2()
         {
@@ -71,6 +72,7 @@ namespace DorleNix.WinUI.GongCheng
             try
             {
                 if (DataMode == DataMode.AddingNew) dataSource.AddNew();
+                row工程 = (dataSource.Current as DataRowView)?.Row;
             }
             catch (Exception ex)
             {
@@ -143,8 +145,14 @@ namespace DorleNix.WinUI.GongCheng
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            // Closed without 保存: a new row is dropped and an edit taken back.
-            if (DialogResult != DialogResult.OK) dataSource.CancelEdit();
+            // Closed without 保存, or after a refused one: a new row is dropped and an edit or deletion taken back.
+            if (DialogResult != DialogResult.OK)
+            {
+                dataSource.CancelEdit();
+                dataSource.SuspendBinding();  // a removed row's old position must not reach this card's bindings
+                if (row工程 != null && row工程.RowState != DataRowState.Detached) row工程.RejectChanges();
+                dataSource.ResumeBinding();
+            }
             base.OnFormClosed(e);
         }
     }
