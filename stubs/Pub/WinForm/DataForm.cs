@@ -139,6 +139,20 @@ namespace Pub.WinForm
             }
         }
 
+        /// <summary>
+        /// 取消 with no row behind the form (a card that builds its new row itself on 保存): the bound boxes are emptied, as
+        /// they were when the card opened. The bound properties are all texts.
+        /// </summary>
+        private static void fn清空绑定(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                    TypeDescriptor.GetProperties(control)[binding.PropertyName].SetValue(control, string.Empty);
+                fn清空绑定(control);
+            }
+        }
+
         private void fn显示记录位置()
         {
             _toolStrip?.fn显示记录位置(dataSource.Position + 1, dataSource.Count);
@@ -149,7 +163,10 @@ namespace Pub.WinForm
         {
             switch (name)
             {
-                case "tool取消": dataSource.CancelEdit(); return;
+                case "tool取消":
+                    if (dataSource.Count == 0) fn清空绑定(this);
+                    else dataSource.CancelEdit();
+                    return;
                 case "tool关闭": Close(); return;
                 case "tool首记录": dataSource.MoveFirst(); return;
                 case "tool前记录": dataSource.MovePrevious(); return;
