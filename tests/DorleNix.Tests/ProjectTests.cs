@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DorleNix.WinUI.GongCheng;
 using DorleNix.WinUI.GZFP;
@@ -150,14 +149,11 @@ namespace DorleNix.Tests {
 
 		/// <summary>Types the letters as the keyboard does: each goes, through the message loop, to the control that has the focus.</summary>
 		static void fn键入(Form form, string letters) {
-			Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-			MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), typeof(Control).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
 			foreach (char letter in letters) {
 				Control focused = form;
 				while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
 				foreach (int message in new[] { 0x100, 0x101 })  // WM_KEYDOWN, WM_KEYUP; the loop makes the WM_CHAR
-					post.Invoke(null, new object[] { focused.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, message), (IntPtr)char.ToUpper(letter), IntPtr.Zero });
-				Application.DoEvents();
+					TestUi.Post(focused, message, char.ToUpper(letter));
 			}
 		}
 

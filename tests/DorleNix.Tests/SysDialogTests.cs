@@ -213,17 +213,35 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
-		public void The_type_ahead_list_closes_when_another_control_of_its_dialog_takes_the_focus() {
+		public void The_type_ahead_list_closes_when_the_focus_or_a_click_goes_elsewhere_and_a_click_on_a_row_picks_it() {
 			frm受限部门年月查询 form = new frm受限部门年月查询();
 			TestUi.ShowDriven(form, delegate {
-				Func<bool> shown = () => Application.OpenForms.Cast<Form>().Any(f => f.Owner == form && f.Visible);
+				Func<Form> shown = () => Application.OpenForms.Cast<Form>().SingleOrDefault(f => f.Owner == form && f.Visible);
 				受限部门组合框 box = TestUi.Find<受限部门组合框>(form, "txt部门");
 				box.Focus();
 				box.Text = "d";
-				Assert.True(shown());
+				Assert.NotNull(shown());
 				TestUi.Find<ComboBox>(form, "txt年").Focus();
 				Application.DoEvents();
-				Assert.False(shown());
+				Assert.Null(shown());
+
+				foreach (Control outside in new Control[] { TestUi.Find<Label>(form, "label1"), form }) {
+					box.Focus();
+					box.Text = "";
+					box.Text = "d";
+					Assert.NotNull(shown());
+					TestUi.Press(outside);
+					Assert.Null(shown());
+				}
+
+				box.Focus();
+				box.Text = "";
+				ListView list = shown().Controls.OfType<ListView>().Single();
+				ListViewItem first = list.Items[0];
+				Control rows = TestUi.Field<Control>(list, "item_control");  // Mono's ListView draws its rows in a child window
+				TestUi.Press(rows, first.Bounds.X + 2, first.Bounds.Y + 2 - rows.Top);
+				Assert.Null(shown());
+				Assert.Equal(((DataRow)first.Tag)["部门编码"], box.ValueText);
 			});
 		}
 

@@ -135,6 +135,21 @@ namespace DorleNix.Tests {
 			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 		}
 
+		/// <summary>Posts a window message to the control, as the X server's input does, and lets the message loop take it.</summary>
+		public static void Post(Control target, int message, int wParam, int lParam = 0) {
+			Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+			MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), typeof(Control).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
+			post.Invoke(null, new object[] { target.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, message), (IntPtr)wParam, (IntPtr)lParam });
+			Application.DoEvents();
+		}
+
+		/// <summary>A left click at the point of the control, with the mouse pointer there, through the message loop.</summary>
+		public static void Press(Control target, int x = 1, int y = 1) {
+			Cursor.Position = target.PointToScreen(new System.Drawing.Point(x, y));
+			Post(target, 0x201, 1, y << 16 | x);  // WM_LBUTTONDOWN, MK_LBUTTON
+			Post(target, 0x202, 0, y << 16 | x);  // WM_LBUTTONUP
+		}
+
 		class Selector : DataSelector {
 			public void Open() { OnDoubleClick(EventArgs.Empty); }
 		}

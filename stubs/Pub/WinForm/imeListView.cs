@@ -232,8 +232,12 @@ namespace Pub.WinForm
             if (ListVisible) popup.Hide();
         }
 
-        /// <summary>The drop-down: a borderless window of the form's, so the list can reach past the form's edge like a combo box's.</summary>
-        private class DropDown : Form
+        /// <summary>
+        /// The drop-down: a borderless window of the form's, so the list can reach past the form's edge like a combo box's.
+        /// Like a combo box's list, it closes when a mouse button is pressed anywhere outside it (a press on a label or the
+        /// form's background moves no focus).
+        /// </summary>
+        private class DropDown : Form, IMessageFilter
         {
             public DropDown()
             {
@@ -243,6 +247,31 @@ namespace Pub.WinForm
             }
 
             protected override bool ShowWithoutActivation => true;
+
+            protected override void OnVisibleChanged(EventArgs e)
+            {
+                if (Visible) Application.AddMessageFilter(this);
+                else Application.RemoveMessageFilter(this);
+                base.OnVisibleChanged(e);
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                // WM_LBUTTONDOWN, WM_RBUTTONDOWN, WM_MBUTTONDOWN and their non-client forms
+                if (m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0x207 || m.Msg == 0xA1 || m.Msg == 0xA4 || m.Msg == 0xA7)
+                {
+                    Control target = Control.FromHandle(m.HWnd);
+                    while (target != null && target != this) target = target.Parent;
+                    if (target == null) Hide();
+                }
+                return false;
+            }
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing) Application.RemoveMessageFilter(this);
+                base.Dispose(disposing);
+            }
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
