@@ -166,6 +166,25 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void Entering_the_project_box_without_a_department_warns_once_and_sends_the_focus_back() {
+			frm受限部门工程日期范围查询 form = new frm受限部门工程日期范围查询();
+			DialogResult result = DialogResult.None;
+			var warnings = TestUi.Answering(DialogResult.OK, () => result = TestUi.ShowDriven(form, delegate {
+				Control 部门 = TestUi.Find<受限部门组合框>(form, "cob部门"), 工程 = TestUi.Find<Control>(form, "cob工程");
+				TestUi.Press(工程);
+				Assert.True(部门.Focused);
+				TestUi.Press(form);
+				((受限部门组合框)部门).ValueText = "W0102";
+				TestUi.Press(工程);
+				Assert.True(工程.Focused);
+				TestUi.Press(TestUi.Find<Control>(form, "cmd取消"));
+				Assert.False(form.Visible);
+			}));
+			Assert.Equal(new[] { "请先输入部门！" }, warnings);
+			Assert.Equal(DialogResult.Cancel, result);
+		}
+
+		[Fact]
 		public void frm受限部门工程查询_returns_the_department() {
 			frm受限部门工程查询 form = new frm受限部门工程查询();
 			Assert.Equal(DialogResult.OK, TestUi.ShowDriven(form, delegate {

@@ -324,6 +324,21 @@ namespace Pub.WinForm
             if (row != null) Choose(row);
         }
 
+        /// <summary>
+        /// A click into the box enters it once, as on .NET. Mono's TextBox takes the focus on a mouse press and then selects
+        /// itself again: an Enter handler that sends the focus elsewhere (with a message box) would run twice, and the box
+        /// would keep the mouse, so the next click anywhere entered it once more.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x201 && !Focused)  // WM_LBUTTONDOWN
+            {
+                Focus();
+                if (!Focused) return;
+            }
+            base.WndProc(ref m);
+        }
+
         /// <summary>The list closes once the focus has gone elsewhere, as a combo box's list does.</summary>
         protected override void OnLostFocus(EventArgs e)
         {
