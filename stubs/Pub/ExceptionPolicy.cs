@@ -21,7 +21,7 @@ namespace Pub
 
         public static void ShowMessage(IWin32Window owner, string context, Exception ex)
         {
-            MessageBox.Show(owner, context + "：\r\n" + ProcessUnhandledException(ex).Message, AppInfo.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            WinForm.Msg.Show(owner, context + "：\r\n" + ProcessUnhandledException(ex).Message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }
