@@ -1,4 +1,4 @@
-﻿// Stand-in for the in-house framework Pub (Pub.WinForm.DataSouce), which cannot be had: a BindingSource that names its DataTable.
+// Stand-in for the in-house framework Pub (Pub.WinForm.DataSouce), which cannot be had: a BindingSource that names its DataTable.
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
