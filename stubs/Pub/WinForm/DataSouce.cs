@@ -9,7 +9,6 @@ namespace Pub.WinForm
     public class DataSouce : BindingSource
     {
         private BindingSource _inner;
-        private DataRowView _newView;
 
         public DataSouce() { }
 
@@ -53,22 +52,6 @@ namespace Pub.WinForm
             SuspendBinding();
             try { view.CancelEdit(); }
             finally { ResumeBinding(); }
-        }
-
-        /// <summary>
-        /// A DataView announces a row from AddNew twice, when it is added and when its edit ends; Mono's DataGridView adds a grid
-        /// row for each, so the second one is passed on as a change of that row.
-        /// </summary>
-        protected override void OnListChanged(ListChangedEventArgs e)
-        {
-            DataRowView view = e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex >= 0 && e.NewIndex < List.Count ? List[e.NewIndex] as DataRowView : null;
-            if (view != null && view.IsNew) _newView = view;
-            else if (view != null && view == _newView)
-            {
-                _newView = null;
-                e = new ListChangedEventArgs(ListChangedType.ItemChanged, e.NewIndex);
-            }
-            base.OnListChanged(e);
         }
 
         /// <summary>The binding source that holds the rows; itself unless set to another one.</summary>

@@ -165,7 +165,9 @@ namespace Pub.WinForm
 
         /// <summary>
         /// Mono's grid keeps its last row when it clears its rows: a row left from the former binding stands before the bound rows
-        /// and is dropped here. It also appends a row added to the bound list after the new-row line; the line is made last again.
+        /// and is dropped here. It also appends a row for every row added to the bound list, after the new-row line, and a data
+        /// view announces a row from AddNew twice (when it is added and when its edit ends): the extra rows go and the line is
+        /// made last again.
         /// </summary>
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
@@ -186,7 +188,7 @@ namespace Pub.WinForm
         private void BoundListChanged(object sender, ListChangedEventArgs e)
         {
             CurrencyManager manager = DataManager;
-            if (e.ListChangedType == ListChangedType.ItemAdded && sender == manager && AllowUserToAddRows) TrimRows(manager);
+            if (e.ListChangedType == ListChangedType.ItemAdded && sender == manager) TrimRows(manager);
         }
 
         /// <summary>Drops the rows beyond the bound list's (the grid shows rows by position) and puts the new-row line last.</summary>
