@@ -211,6 +211,7 @@ namespace DorleNix.Tests {
 		[Fact]
 		public void The_card_s_cancel_takes_back_what_was_typed_when_adding_or_editing() {
 			TestDb.Exec(@"INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级) VALUES ('07', '07', '电机', 1, 1, NULL);
+				INSERT INTO ZC资产类别属性 (资产类别ID, 属性ID, 属性名称, 数据类型) VALUES ('07', 1, '电压', '数值');
 				INSERT INTO ZC资产 (资产ID, 资产编码, 资产名称, 资产简称, 资产类别ID, 资产状态ID) VALUES (1071, 'M1', '主电机', '主机', '07', '01'), (1072, 'M2', '副电机', '副机', '07', '01');");
 			Frm资产卡片_列表 form = new Frm资产卡片_列表();
 			var boxes = TestUi.Answering(DialogResult.No, () => TestUi.Open(form, delegate {
@@ -230,18 +231,21 @@ namespace DorleNix.Tests {
 				Assert.Equal(new[] { "主电机", "副电机" }, TestUi.Column(grid, "资产名称"));
 
 				TestUi.WhenOpened("Frm资产卡片", card => {
-					string[] names = { "txt资产编码", "txt资产名称", "txt规格型号" };
-					foreach (string name in names) TestUi.Find<TextBox>(card, name).Text = "M9";
+					string[] names = { "txt资产编码", "txt资产名称", "txt规格型号", "txt输入码", "txt备注", "txt电压" };
+					foreach (string name in names) TestUi.Find<TextBox>(card, name).Text = "9";
 					TestUi.Find<DataSelector>(card, "txt资产状态").ValueText = "02";
+					TestUi.Find<CheckBox>(card, "chkMA标志").Checked = true;
 					TestUi.Tool(card, "bar资产卡片", "tool取消");
-					Assert.Equal(new[] { "", "", "", "" }, names.Select(n => TestUi.Find<TextBox>(card, n).Text).Append(TestUi.Find<DataSelector>(card, "txt资产状态").ValueText));
+					Assert.Equal(new[] { "", "", "", "", "", "", "", "False" }, names.Select(n => TestUi.Find<TextBox>(card, n).Text)
+						.Append(TestUi.Find<DataSelector>(card, "txt资产状态").ValueText).Append(TestUi.Find<CheckBox>(card, "chkMA标志").Checked.ToString()));
 					TestUi.Find<TextBox>(card, "txt资产编码").Text = "M3";
 					TestUi.Find<TextBox>(card, "txt资产名称").Text = "备用电机";
 					TestUi.Tool(card, "bar资产卡片", "tool保存");
 				}, () => TestUi.Tool(form, "bar资产卡片", "tool添加"));
 			}));
 			Assert.Empty(boxes);
-			Assert.Equal("M1,M2,M3:备用电机:", TestDb.Scalar("SELECT string_agg(资产编码, ',' ORDER BY 资产编码) || ':' || max(资产名称) FILTER (WHERE 资产编码 = 'M3') || ':' || coalesce(max(规格型号), '') FROM ZC资产 WHERE 资产类别ID = '07'"));
+			Assert.Equal("M1,M2,M3:备用电机:false", TestDb.Scalar("SELECT string_agg(资产编码, ',' ORDER BY 资产编码) || ':' || max(资产名称) FILTER (WHERE 资产编码 = 'M3') || ':' || max(concat(规格型号, 输入码, 备注)) FILTER (WHERE 资产编码 = 'M3') || bool_or(是否有MA标志) FROM ZC资产 WHERE 资产类别ID = '07'"));
+			Assert.Equal("", TestDb.Scalar("SELECT string_agg(属性值, ',') FROM ZC资产属性 WHERE 资产ID = (SELECT 资产ID FROM ZC资产 WHERE 资产编码 = 'M3')"));
 		}
 	}
 }

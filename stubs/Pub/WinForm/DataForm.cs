@@ -140,16 +140,19 @@ namespace Pub.WinForm
         }
 
         /// <summary>
-        /// 取消 with no row behind the form (a card that builds its new row itself on 保存): the bound boxes are emptied, as
-        /// they were when the card opened. The bound properties are all texts.
+        /// 取消 with no row behind the form (a card that builds its new row itself on 保存): every box, bound or not and on every
+        /// tab, is emptied and every check box cleared, as they were when the card opened. The bound properties are all texts.
         /// </summary>
-        private static void fn清空绑定(Control parent)
+        private static void fn清空(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
                 foreach (Binding binding in control.DataBindings)
                     TypeDescriptor.GetProperties(control)[binding.PropertyName].SetValue(control, string.Empty);
-                fn清空绑定(control);
+                if (control is TextBoxBase) control.Text = string.Empty;
+                if (control is CheckBox) ((CheckBox)control).Checked = false;
+                if (control is DataSelector) ((DataSelector)control).ValueText = string.Empty;
+                fn清空(control);
             }
         }
 
@@ -164,7 +167,7 @@ namespace Pub.WinForm
             switch (name)
             {
                 case "tool取消":
-                    if (dataSource.Count == 0) fn清空绑定(this);
+                    if (dataSource.Count == 0) fn清空(this);
                     else dataSource.CancelEdit();
                     return;
                 case "tool关闭": Close(); return;
