@@ -84,6 +84,20 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void A_click_on_a_row_header_makes_that_row_the_one_the_card_edits() {
+			TestDb.Exec("INSERT INTO 工程 (工程编码, 工程名称, 工程类别, 工程状态) VALUES ('H1', '斜巷一', '03', '0'), ('H2', '斜巷二', '03', '0'), ('H3', '斜巷三', '03', '0')");
+			Frm工程_列表2 form = new Frm工程_列表2();
+			TestUi.Answering(DialogResult.OK, () => fn打开列表(form, c => c.按工程名称查询 = "斜巷", delegate {
+				DataGridView grid = TestUi.Find<DataGridView>(form, "dte工程列表2");
+				TestUi.Pick(grid, "工程编码", "H1");
+				int row = Array.IndexOf(TestUi.Column(grid, "工程编码"), "H3");
+				System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(-1, row, false);
+				TestUi.Press(grid, header.X + header.Width / 2, header.Y + header.Height / 2);
+				TestUi.WhenOpened("Frm工程2", card => Assert.Equal("H3", TestUi.Find<TextBox>(card, "txt工程编码").Text), () => TestUi.Tool(form, "dts工程列表2", "tool修改"));
+			}));
+		}
+
+		[Fact]
 		public void Closing_the_card_unsaved_takes_back_its_new_row_or_its_edit() {
 			TestDb.Exec("INSERT INTO 工程 (工程编码, 工程名称, 工程类别, 工程状态, 备注) VALUES ('F1', '风井一', '03', '0', '旧'), ('F2', '风井二', '03', '0', NULL)");
 			Frm工程_列表2 form = new Frm工程_列表2();

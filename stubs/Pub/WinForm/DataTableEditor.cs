@@ -253,6 +253,17 @@ namespace Pub.WinForm
             return true;
         }
 
+        /// <summary>A press on a row header makes that row current, as on .NET (in the current column, else the first shown):
+        /// Mono's grid only selects the row.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            int column = CurrentCellAddress.X >= 0 ? CurrentCellAddress.X : FirstDisplayedScrollingColumnIndex;
+            if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex != CurrentCellAddress.Y && column >= 0)
+                SetCurrentCellAddressCore(column, hit.RowIndex, true, false, true);
+            base.OnMouseDown(e);
+        }
+
         /// <summary>Leaving the grid ends the cell's edit, as on .NET (Mono's grid keeps it open), and takes back an untouched started row.</summary>
         protected override void OnLeave(EventArgs e)
         {
