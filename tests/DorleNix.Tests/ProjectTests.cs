@@ -161,23 +161,13 @@ namespace DorleNix.Tests {
 			Assert.Equal("回采工程", box.Text);
 		}
 
-		/// <summary>Types the letters as the keyboard does: each goes, through the message loop, to the control that has the focus.</summary>
-		static void fn键入(Form form, string letters) {
-			foreach (char letter in letters) {
-				Control focused = form;
-				while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
-				foreach (int message in new[] { 0x100, 0x101 })  // WM_KEYDOWN, WM_KEYUP; the loop makes the WM_CHAR
-					TestUi.Post(focused, message, char.ToUpper(letter));
-			}
-		}
-
 		[Fact]
 		public void Typing_a_query_code_into_Select工程类别_leaves_it_open() {
 			Select工程类别 form = new Select工程类别();
 			TestUi.Select(form, delegate {
 				TextBox code = TestUi.Find<TextBox>(form, "txt查询码");
 				code.Focus();
-				fn键入(form, "hc");
+				TestUi.Type(form, "hc");
 				Assert.True(form.Visible);
 				Assert.Equal("hc", code.Text);
 			});

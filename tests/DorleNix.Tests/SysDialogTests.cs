@@ -265,6 +265,20 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void Typing_after_a_pick_replaces_the_picked_name_and_keeps_every_letter() {
+			frm受限部门查询 form = new frm受限部门查询();
+			TestUi.ShowDriven(form, delegate {
+				受限部门组合框 box = TestUi.Find<受限部门组合框>(form, "cbo部门");
+				box.Focus();
+				TestUi.Type(form, "z");
+				TestUi.Post(box, 0x100, (int)Keys.Enter);  // WM_KEYDOWN: picks the selected row
+				Assert.NotEqual("", box.ValueText);
+				TestUi.Type(form, "zj");
+				Assert.Equal("zj", box.Text);
+			});
+		}
+
+		[Fact]
 		public void Tree_selector_refuses_a_department_the_user_may_not_see() {
 			Form selector = fn树选择器("受限部门组合框TreeSelector");
 			selector.GetType().GetProperty("ds部门").SetValue(selector, LocalData.ds部门);

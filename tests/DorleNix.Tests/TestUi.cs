@@ -135,8 +135,13 @@ namespace DorleNix.Tests {
 			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 		}
 
-		/// <summary>Posts a window message to the control, as the X server's input does, and lets the message loop take it.</summary>
+		/// <summary>
+		/// Posts a window message to the control, as the X server's input does, and lets the message loop take it. A key first
+		/// goes through the control's PreProcessMessage (ProcessCmdKey, dialog keys), as the program's loop does and DoEvents does not.
+		/// </summary>
 		public static void Post(Control target, int message, int wParam, int lParam = 0) {
+			Message key = Message.Create(target.Handle, message, (IntPtr)wParam, (IntPtr)lParam);
+			if (target.PreProcessControlMessage(ref key) == PreProcessControlState.MessageProcessed) return;
 			Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
 			MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), typeof(Control).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
 			post.Invoke(null, new object[] { target.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, message), (IntPtr)wParam, (IntPtr)lParam });
@@ -148,6 +153,16 @@ namespace DorleNix.Tests {
 			Cursor.Position = target.PointToScreen(new System.Drawing.Point(x, y));
 			Post(target, 0x201, 1, y << 16 | x);  // WM_LBUTTONDOWN, MK_LBUTTON
 			Post(target, 0x202, 0, y << 16 | x);  // WM_LBUTTONUP
+		}
+
+		/// <summary>Types the letters as the keyboard does: each goes, through the message loop, to the control that has the focus.</summary>
+		public static void Type(Form form, string letters) {
+			foreach (char letter in letters) {
+				Control focused = form;
+				while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
+				foreach (int message in new[] { 0x100, 0x101 })  // WM_KEYDOWN, WM_KEYUP; the loop makes the WM_CHAR
+					Post(focused, message, char.ToUpper(letter));
+			}
 		}
 
 		class Selector : DataSelector {

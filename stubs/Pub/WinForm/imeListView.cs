@@ -213,9 +213,11 @@ namespace Pub.WinForm
             popup.Bounds = new Rectangle(at, size);
             if (!popup.Visible)
             {
+                int start = SelectionStart, length = SelectionLength;
                 popup.Show(form);
                 form.Activate();  // Mono gives the shown window the keyboard: the typing goes on in the text box
                 Focus();
+                Select(start, length);  // Mono's TextBox selects all its text when it takes the focus back after a pick set it
             }
             SelectItem(list.Items[selected]);
         }
