@@ -154,6 +154,29 @@ namespace DorleNix.Tests {
 		}
 
 		[Fact]
+		public void Closing_after_a_typed_or_a_renamed_status_name_asks_and_saves_it() {
+			TestDb.Exec("INSERT INTO ZC资产状态树 (资产状态ID, 资产状态编码, 资产状态名称, 级别, 末级, 上级) VALUES ('07', '07', '故障', 1, 1, NULL), ('08', '08', '待修', 1, 1, NULL)");
+			var boxes = TestUi.Answering(DialogResult.Yes, delegate {
+				Frm资产状态维护 form = new Frm资产状态维护();
+				TestUi.Open(form, delegate {
+					TestUi.Find<TreeView>(form, "trv资产状态").SelectedNode = fn节点(TestUi.Find<TreeView>(form, "trv资产状态"), "07");
+					TestUi.Find<TextBox>(form, "txt资产状态名称").Text = "故障中";
+				});
+				form = new Frm资产状态维护();
+				TestUi.Open(form, delegate {
+					TreeView tree = TestUi.Find<TreeView>(form, "trv资产状态");
+					tree.SelectedNode = fn节点(tree, "08");
+					TestUi.Field<ToolStripMenuItem>(form, "menu重命名").PerformClick();
+					TextBox label = tree.Controls.OfType<TextBox>().Single(t => t.Visible);
+					label.Text = "待修理";
+					TestUi.Post(label, 0x100, (int)Keys.Enter);  // WM_KEYDOWN
+				});
+			});
+			Assert.Equal(2, boxes.Count);
+			Assert.Equal("故障中,待修理", TestDb.Scalar("SELECT string_agg(资产状态名称, ',' ORDER BY 资产状态ID) FROM ZC资产状态树 WHERE 资产状态ID IN ('07', '08')"));
+		}
+
+		[Fact]
 		public void Cards_are_listed_registered_and_queried() {
 			Frm资产卡片_列表 form = new Frm资产卡片_列表();
 			var boxes = TestUi.Answering(DialogResult.No, () => TestUi.Open(form, delegate {

@@ -237,6 +237,7 @@ namespace DorleNix.WinUI.ZiChan2
                 // The prompt appears only if a field was edited or a node was added or removed,
                 // and data is also still pending. Choosing No closes and discards the edits. If
                 // saving fails, the catch below keeps the form open so no data is lost silently.
+                fn更新数据集();
                 if (bol改变 && fnHasChange())
                 {
                     DialogResult rt = Msg.YesNoCancel("数据已经更改。\r\n\r\n想保存吗？");
@@ -492,6 +493,7 @@ namespace DorleNix.WinUI.ZiChan2
                 if (e.Label != null)
                 {
                     txt资产状态名称.Text =  e.Label.ToString();
+                    bol改变 = true;
                     txt输入码.Text = fn生成拼音码(txt资产状态名称);
                     txt查询码.Text = txt资产状态名称.Text + txt输入码.Text;
                 }
@@ -580,6 +582,7 @@ namespace DorleNix.WinUI.ZiChan2
                 {
                     daZC资产状态树.fn更新ZC资产状态(dataZC资产状态树, true);
                     dataZC资产状态树.AcceptChanges();
+                    bol改变 = false;
                 }
             }
             catch (Exception eee)
