@@ -159,7 +159,8 @@ namespace DorleNix.Tests {
 			var boxes = TestUi.Answering(DialogResult.Yes, delegate {
 				Frm资产状态维护 form = new Frm资产状态维护();
 				TestUi.Open(form, delegate {
-					TestUi.Find<TreeView>(form, "trv资产状态").SelectedNode = fn节点(TestUi.Find<TreeView>(form, "trv资产状态"), "07");
+					TreeView tree = TestUi.Find<TreeView>(form, "trv资产状态");
+					tree.SelectedNode = fn节点(tree, "07");
 					TestUi.Find<TextBox>(form, "txt资产状态名称").Text = "故障中";
 				});
 				form = new Frm资产状态维护();

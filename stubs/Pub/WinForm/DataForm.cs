@@ -141,14 +141,13 @@ namespace Pub.WinForm
 
         /// <summary>
         /// 取消 with no row behind the form (a card that builds its new row itself on 保存): every box, bound or not and on every
-        /// tab, is emptied and every check box cleared, as they were when the card opened. The bound properties are all texts.
+        /// tab, is emptied and every check box cleared, as they were when the card opened. The forms bind only a box's Text and
+        /// a selector's ValueText.
         /// </summary>
         private static void fn清空(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
-                foreach (Binding binding in control.DataBindings)
-                    TypeDescriptor.GetProperties(control)[binding.PropertyName].SetValue(control, string.Empty);
                 if (control is TextBoxBase) control.Text = string.Empty;
                 if (control is CheckBox) ((CheckBox)control).Checked = false;
                 if (control is DataSelector) ((DataSelector)control).ValueText = string.Empty;
