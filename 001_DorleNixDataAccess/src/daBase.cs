@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using Pub.DataAccessBase;
 
 namespace DorleNix.DataAccess {
@@ -40,6 +41,11 @@ namespace DorleNix.DataAccess {
 		protected static string fn模式(string 值, string 前缀, string 后缀) {
 			if (值.ToUpper().IndexOf("LIKE") >= 0) return 值;
 			return "LIKE '" + 前缀 + 值.Replace("'", "''") + 后缀 + "'";
+		}
+
+		/// <summary>值是一个完整的 LIKE 条件（[NOT] LIKE '模式' [ESCAPE '字符']，引号成对）时才可原样拼入 SQL，其余的值按值相等。</summary>
+		protected static bool fn是LIKE条件(string 值) {
+			return 值 != null && Regex.IsMatch(值, @"^\s*(NOT\s+)?LIKE\s+N?'(?:[^']|'')*'(\s+ESCAPE\s+N?'(?:[^']|'')*')?\s*$", RegexOptions.IgnoreCase);
 		}
 
 		public void Dispose() {

@@ -19,14 +19,14 @@ namespace DorleNix.DataAccess.BuMen {
 				              ");
                 sbSql.Append(" WHERE 1=1 ");
 				if(bol是否查询部门编码){
-					if(v_部门编码.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_部门编码)){
 						sbSql.Append(" AND BMCBXM.部门编码 "+v_部门编码+" ");
 					}else{
 						sbSql.Append(" AND BMCBXM.部门编码='" + v_部门编码.Replace("'", "''") + "'");
 					}
 				}
 				if(bol是否查询部门项目编码){
-					if(v_部门项目编码.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_部门项目编码)){
 						sbSql.Append(" AND BMCBXM.成本项目编码 "+v_部门项目编码+" ");
 					}else{
 						sbSql.Append(" AND BMCBXM.成本项目编码='" + v_部门项目编码.Replace("'", "''") + "'");
