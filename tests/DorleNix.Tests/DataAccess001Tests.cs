@@ -78,7 +78,7 @@ namespace DorleNix.Tests {
 
 		[Fact]
 		public void A_value_with_LIKE_passes_through_any_other_is_matched_exactly() {
-			TestDb.Exec("INSERT INTO 成本项目 (成本项目编码, 成本项目名称) VALUES ('Q1', 'O''Brien%'), ('Q2', 'O''Brien费')");
+			TestDb.Exec("INSERT INTO 成本项目 (成本项目编码, 成本项目名称) VALUES ('Q1', 'O''Brien%'), ('Q2', 'O''Brien费'), ('Q3', 'Alike费')");
 			Data成本项目 exact = new Data成本项目();
 			using (da成本项目 da = new da成本项目()) da.fn查询成本项目(exact, false, "", true, "O'Brien%");
 			Assert.Equal("Q1", exact.成本项目.Rows.Cast<DataRow>().Single()["成本项目编码"]);
@@ -86,6 +86,10 @@ namespace DorleNix.Tests {
 			Data成本项目 pattern = new Data成本项目();
 			using (da成本项目 da = new da成本项目()) da.fn查询成本项目(pattern, false, "", true, "LIKE 'O''Brien%'");
 			Assert.Equal(2, pattern.成本项目.Rows.Count);
+
+			Data成本项目 word = new Data成本项目();
+			using (da成本项目 da = new da成本项目()) da.fn查询成本项目(word, false, "", true, "Alike费");
+			Assert.Equal("Q3", word.成本项目.Rows.Cast<DataRow>().Single()["成本项目编码"]);
 		}
 
 		[Fact]

@@ -17,14 +17,14 @@ namespace DorleNix.DataAccess.JiChu {
 				              ");
                 sbSql.Append(" WHERE 1=1 ");
 				if(bol是否查询成本项目编码){
-					if(v_成本项目编码.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_成本项目编码)){
 						sbSql.Append(" AND CBXM.成本项目编码 "+v_成本项目编码+" ");
 					}else{
 						sbSql.Append(" AND CBXM.成本项目编码='" + v_成本项目编码.Replace("'", "''") + "'");
 					}
 				}
 				if(bol是否查询成本项目名称){
-					if(v_成本项目名称.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_成本项目名称)){
 						sbSql.Append(" AND CBXM.成本项目名称 "+v_成本项目名称+" ");
 					}else{
 						sbSql.Append(" AND CBXM.成本项目名称='" + v_成本项目名称.Replace("'", "''") + "'");
@@ -46,21 +46,21 @@ namespace DorleNix.DataAccess.JiChu {
 				              ");
                 sbSql.Append(" WHERE 1=1 ");
 				if(bol是否查询成本项目编码){
-					if(v_成本项目编码.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_成本项目编码)){
 						sbSql.Append(" AND CBXM.成本项目编码 "+v_成本项目编码+" ");
 					}else{
 						sbSql.Append(" AND CBXM.成本项目编码='" + v_成本项目编码.Replace("'", "''") + "'");
 					}
 				}
 				if(bol是否查询成本项目名称){
-					if(v_成本项目名称.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_成本项目名称)){
 						sbSql.Append(" AND CBXM.成本项目名称 "+v_成本项目名称+" ");
 					}else{
 						sbSql.Append(" AND CBXM.成本项目名称='" + v_成本项目名称.Replace("'", "''") + "'");
 					}
 				}
 				if(bol是否查询查询码){
-					if(v_查询码 != null && v_查询码.ToUpper().IndexOf("LIKE")>=0){
+					if(v_查询码 != null && fn是LIKE条件(v_查询码)){
 						sbSql.Append(" AND CBXM.查询码 "+v_查询码+" ");
 					}else{
 						sbSql.Append(" AND CBXM.查询码='" + (v_查询码 ?? "").Replace("'", "''") + "'");
