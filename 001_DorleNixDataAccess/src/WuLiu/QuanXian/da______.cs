@@ -30,21 +30,21 @@ namespace DorleNix.DataAccess.WuLiu.QuanXian {
 				              ");
                 sbSql.Append(" WHERE 1=1 ");
 				if(bol是否查询登录名){
-					if(v_登录名.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_登录名)){
 						sbSql.Append(" AND YHSRWL.登录名 "+v_登录名+" ");
 					}else{
 						sbSql.Append(" AND YHSRWL.登录名='" + v_登录名.Replace("'", "''") + "'");
 					}
 				}
 				if(bol是否查询材料编码){
-					if(v_材料编码.ToUpper().IndexOf("LIKE")>=0){
+					if(fn是LIKE条件(v_材料编码)){
 						sbSql.Append(" AND YHSRWL.材料编码 "+v_材料编码+" ");
 					}else{
 						sbSql.Append(" AND YHSRWL.材料编码 LIKE '%" + v_材料编码.Replace("'", "''") + "%' ");
 					}
 				}
 				if(bol是否查询材料类别){
-					if(v_材料类别 != null && v_材料类别.ToUpper().IndexOf("LIKE")>=0){
+					if(v_材料类别 != null && fn是LIKE条件(v_材料类别)){
 						sbSql.Append(" AND WL.材料类别 "+v_材料类别+" ");
 					}else{
 						sbSql.Append(" AND WL.材料类别='" + (v_材料类别 ?? "").Replace("'", "''") + "'");
