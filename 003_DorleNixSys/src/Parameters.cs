@@ -102,6 +102,11 @@ namespace DorleNix.Sys
                 //建立连接
                 db.Connect(daConfig.ConnectionString);
 
+                // The counter row stays locked until the commit after the update, so a second
+                // caller waits here and then reads the number this one stores.
+                db.beginTran();
+                db.ExecuteSql(" Update 系统参数 SET 值 = 值 WHERE 名称 = '单据ID'");
+
                 s值 = db.GetScalarBySql(strSql).ToString();
                 if (s值 == null)
                 {
@@ -124,6 +129,7 @@ namespace DorleNix.Sys
                     " Update 系统参数 SET 值 = '" + i值.ToString() + "' WHERE 名称 = '单据ID'";
 
                 db.ExecuteSql(strSql);
+                db.commitTran();
 
                 return i值;
             }
@@ -160,6 +166,11 @@ namespace DorleNix.Sys
                 //建立连接
                 db.Connect(daConfig.ConnectionString);
 
+                // The counter row stays locked until the commit after the update, so a second
+                // caller waits here and then reads the number this one stores.
+                db.beginTran();
+                db.ExecuteSql(" Update 系统参数 SET 值 = 值 WHERE 名称 = @p0", 单据编号类别);
+
                 // The category text is itself the 名称 of its counter row in 系统参数, for example 入库.
                 s值 = db.GetScalarBySql(strSql).ToString();
                 if (s值 == null)
@@ -179,6 +190,7 @@ namespace DorleNix.Sys
                     " Update 系统参数 SET 值 = '" + i值.ToString() + "' WHERE 名称 = '" + fn转义SQL文本(单据编号类别) + "'";
 
                 db.ExecuteSql(strSql);
+                db.commitTran();
 
                 //补足8位，不足左补0
                 s单据编码 = "00000000" + i值.ToString();
@@ -223,6 +235,11 @@ namespace DorleNix.Sys
                 //建立连接
                 db.Connect(daConfig.ConnectionString);
 
+                // The counter row stays locked until the commit after the update, so a second
+                // caller waits here and then reads the number this one stores.
+                db.beginTran();
+                db.ExecuteSql(" Update 系统口径 SET 单据编号 = 单据编号 WHERE 口径类别 = '仓库' AND 口径编码 = @p0", 仓库编码);
+
                 s值 = db.GetScalarBySql(strSql).ToString();
                 if (s值 == null)
                 {
@@ -246,6 +263,7 @@ namespace DorleNix.Sys
                     
 
                 db.ExecuteSql(strSql);
+                db.commitTran();
 
                 // The warehouse code is the prefix and the counter fills the remaining 8 minus
                 // length digits. Code A1 with counter 57 gives A1 plus 000057, which is A1000057.
@@ -399,6 +417,11 @@ namespace DorleNix.Sys
             {
                 throw ex;
             }
+            finally
+            {
+                db.Close();
+                db = null;
+            }
         }
 
 
@@ -434,6 +457,11 @@ namespace DorleNix.Sys
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                db.Close();
+                db = null;
             }
         }
 
@@ -477,6 +505,11 @@ namespace DorleNix.Sys
             {
                 throw ex;
             }
+            finally
+            {
+                db.Close();
+                db = null;
+            }
         }
 
 
@@ -517,6 +550,11 @@ namespace DorleNix.Sys
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                db.Close();
+                db = null;
             }
         }
 
@@ -672,6 +710,11 @@ namespace DorleNix.Sys
             {
                 throw ex;
             }
+            finally
+            {
+                db.Close();
+                db = null;
+            }
         }
 
 
@@ -708,6 +751,11 @@ namespace DorleNix.Sys
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                db.Close();
+                db = null;
             }
         }
 
@@ -746,6 +794,11 @@ namespace DorleNix.Sys
             {
                 throw ex;
             }
+            finally
+            {
+                db.Close();
+                db = null;
+            }
         }
 
 
@@ -782,6 +835,11 @@ namespace DorleNix.Sys
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                db.Close();
+                db = null;
             }
         }
 
@@ -823,6 +881,11 @@ namespace DorleNix.Sys
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                db.Close();
+                db = null;
             }
 
         }
@@ -1265,6 +1328,11 @@ namespace DorleNix.Sys
              catch (Exception ex)
              {
                  throw ex;
+             }
+             finally
+             {
+                 db.Close();
+                 db = null;
              }
          }
 

@@ -1,9 +1,12 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DorleNix.Sys;
 using Pub;
+using Pub.DataAccessBase;
 using Pub.WinForm;
 using Xunit;
 
@@ -30,6 +33,16 @@ namespace DorleNix.Tests {
 			int id = Parameters.fn获取单据ID();
 			Assert.Equal(id + 1, Parameters.fn获取单据ID());
 			Assert.Equal((id + 1).ToString(), Parameters.fn获取系统参数("单据ID"));
+			// Another client has stored the next ID and not yet committed: the call waits for it and takes the one after.
+			Database other = new Database();
+			other.Connect(Database.ConnectionString);
+			other.beginTran();
+			other.ExecuteSql("UPDATE 系统参数 SET 值 = @p0 WHERE 名称 = '单据ID'", (id + 2).ToString());
+			Task<int> next = Task.Run(() => Parameters.fn获取单据ID());
+			Thread.Sleep(500);
+			other.commitTran();
+			other.Close();
+			Assert.Equal(id + 3, next.Result);
 
 			string no = Parameters.fn获取材料单据编号("入库");
 			Assert.Matches("^[0-9]{8}$", no);
@@ -118,6 +131,8 @@ namespace DorleNix.Tests {
 			Assert.False(Parameters.fn判断模块是否禁用("内部物流"));
 			Assert.True(Parameters.fn判断模块是否禁用("测试模块"));
 			Assert.True(Parameters.fn判断模块是否禁用("无此模块"));
+			// Each check gives its connection back, so more checks than the pool holds (100) still answer.
+			for (int i = 0; i < 101; i++) Assert.False(Parameters.fn判断模块是否禁用("内部物流"));
 		}
 
 		[Fact]
