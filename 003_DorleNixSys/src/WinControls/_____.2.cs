@@ -38,6 +38,7 @@ namespace DorleNix.Sys.WinControls
         /// </summary>
         protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
         {
+            base.OnValidating(e);
             if (this.AllowEmpty)
             {
                 if (this.Text != "男" && this.Text != "女")
