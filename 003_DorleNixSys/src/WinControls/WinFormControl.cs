@@ -343,6 +343,8 @@ namespace DorleNix.Sys.WinControls
                 Pub.WinForm.Msg.Warning(exp.Message);
                 return;
             }
+            if (e.KeyCode != Keys.F5)
+                base.OnKeyDown(e);
         }
     }
     #endregion
@@ -562,6 +564,8 @@ namespace DorleNix.Sys.WinControls
                 Pub.WinForm.Msg.Warning(exp.Message);
                 return;
             }
+            if (e.KeyCode != Keys.F5)
+                base.OnKeyDown(e);
         }
     }
     #endregion

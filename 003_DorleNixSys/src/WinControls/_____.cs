@@ -145,6 +145,8 @@ namespace DorleNix.Sys.WinControls
                 // rethrown from the key handler.
                 Msg.Warning(ex.Message);
             }
+            if (e.KeyCode != Keys.F5)
+                base.OnKeyDown(e);
         }
     }
 } 

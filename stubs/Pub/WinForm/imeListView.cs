@@ -9,8 +9,8 @@ namespace Pub.WinForm
 {
     /// <summary>
     /// Typing filters the rows of DisplaySource (on BlurColumnName, the code and the name); choosing a row sets ValueText
-    /// (its DisplayValueTextColumnName) and Text (its DisplayTextColumnName). Subclasses override OnKeyDown without calling
-    /// base, so the list keys are taken in ProcessCmdKey and the filtering in OnTextChanged.
+    /// (its DisplayValueTextColumnName) and Text (its DisplayTextColumnName). Subclasses take F5 in OnKeyDown, so the list keys
+    /// are taken in ProcessCmdKey and the filtering in OnTextChanged.
     /// </summary>
     public class imeListView : TextBox
     {
