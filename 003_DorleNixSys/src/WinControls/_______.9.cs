@@ -335,6 +335,8 @@ namespace DorleNix.Sys.WinControls
                 // key handler.
                 Msg.Warning(ex.Message);
             }
+            if (e.KeyCode != Keys.F5)
+                base.OnKeyDown(e);
         }
 
     }
