@@ -115,9 +115,9 @@ namespace DorleNix.Sys
                 this.txt部门.fn显示矿级及上级核算部门();
             }
 
-            // The category is set only when the picker is visible, so a hidden picker never loads
+            // The category is set only when the picker is to be shown, so a hidden picker never loads
             // its list.
-            if (this.txt工资性质.Visible)
+            if (this.bln显示工资性质)
             {
                 this.txt工资性质.口径类别 = "部门工资性质";
             }
