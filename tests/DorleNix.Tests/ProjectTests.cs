@@ -170,6 +170,7 @@ namespace DorleNix.Tests {
 				TestUi.Type(form, "hc");
 				Assert.True(form.Visible);
 				Assert.Equal("hc", code.Text);
+				Assert.Equal(new[] { "02" }, TestUi.Column(TestUi.Find<DataGridView>(form, "dte工程类别2"), "编码"));
 			});
 		}
 

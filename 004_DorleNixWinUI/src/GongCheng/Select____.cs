@@ -126,6 +126,8 @@ namespace DorleNix.WinUI.GongCheng
             if (chk自动过滤.Checked)
             {
                 btn查询_Click(sender, e);
+                // The query moves the focus to its result; typing goes on in the box that changed.
+                ((Control)sender).Focus();
             }
         }
         
@@ -218,7 +220,7 @@ namespace DorleNix.WinUI.GongCheng
             this.chk自动过滤.TabIndex = 4;
             this.chk自动过滤.Text = "自动过滤";
             this.chk自动过滤.UseVisualStyleBackColor = true;
-            this.chk自动过滤.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
+            this.chk自动过滤.CheckedChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
             // 
             // btn查询
             // 
@@ -258,6 +260,7 @@ namespace DorleNix.WinUI.GongCheng
             this.txt查询码.RuleSource = null;
             this.txt查询码.Size = new System.Drawing.Size(108, 21);
             this.txt查询码.TabIndex = 2;
+            this.txt查询码.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
             // 
             // txt名称
             // 
@@ -269,6 +272,7 @@ namespace DorleNix.WinUI.GongCheng
             this.txt名称.RuleSource = null;
             this.txt名称.Size = new System.Drawing.Size(100, 21);
             this.txt名称.TabIndex = 1;
+            this.txt名称.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
             // 
             // txt编码
             // 
@@ -280,6 +284,7 @@ namespace DorleNix.WinUI.GongCheng
             this.txt编码.RuleSource = null;
             this.txt编码.Size = new System.Drawing.Size(71, 21);
             this.txt编码.TabIndex = 0;
+            this.txt编码.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
             // 
             // btn取消
             // 
