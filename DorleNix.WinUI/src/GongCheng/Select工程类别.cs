@@ -121,7 +121,7 @@ namespace DorleNix.WinUI.GongCheng
             }
         }
 
-        private void chk自动过滤_TextChanged(object sender, EventArgs e)
+        private void chk自动过滤_CheckedChanged(object sender, EventArgs e)
         {
             if (chk自动过滤.Checked)
             {
@@ -220,7 +220,7 @@ namespace DorleNix.WinUI.GongCheng
             this.chk自动过滤.TabIndex = 4;
             this.chk自动过滤.Text = "自动过滤";
             this.chk自动过滤.UseVisualStyleBackColor = true;
-            this.chk自动过滤.CheckedChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
+            this.chk自动过滤.CheckedChanged += new System.EventHandler(this.chk自动过滤_CheckedChanged);
             // 
             // btn查询
             // 
@@ -260,7 +260,7 @@ namespace DorleNix.WinUI.GongCheng
             this.txt查询码.RuleSource = null;
             this.txt查询码.Size = new System.Drawing.Size(108, 21);
             this.txt查询码.TabIndex = 2;
-            this.txt查询码.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
+            this.txt查询码.TextChanged += new System.EventHandler(this.chk自动过滤_CheckedChanged);
             // 
             // txt名称
             // 
@@ -272,7 +272,7 @@ namespace DorleNix.WinUI.GongCheng
             this.txt名称.RuleSource = null;
             this.txt名称.Size = new System.Drawing.Size(100, 21);
             this.txt名称.TabIndex = 1;
-            this.txt名称.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
+            this.txt名称.TextChanged += new System.EventHandler(this.chk自动过滤_CheckedChanged);
             // 
             // txt编码
             // 
@@ -284,7 +284,7 @@ namespace DorleNix.WinUI.GongCheng
             this.txt编码.RuleSource = null;
             this.txt编码.Size = new System.Drawing.Size(71, 21);
             this.txt编码.TabIndex = 0;
-            this.txt编码.TextChanged += new System.EventHandler(this.chk自动过滤_TextChanged);
+            this.txt编码.TextChanged += new System.EventHandler(this.chk自动过滤_CheckedChanged);
             // 
             // btn取消
             // 
