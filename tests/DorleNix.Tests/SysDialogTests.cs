@@ -215,6 +215,17 @@ namespace DorleNix.Tests {
 				TestUi.Click(form, "btnOK");
 			});
 			Assert.Equal("运输队&W0102", form.ReturnValue);
+
+			DataRow none = fields.Rows.Add("状态", "逻辑");
+			form = new frmUnitary(none, "", "");
+			bool open = false;
+			var warnings = TestUi.Answering(DialogResult.OK, () => TestUi.ShowDriven(form, delegate {
+				TestUi.Click(form, "btnOK");
+				open = form.Visible;
+			}));
+			Assert.True(open);
+			Assert.Single(warnings);
+			Assert.Equal("", form.ReturnValue);
 		}
 
 		[Fact]

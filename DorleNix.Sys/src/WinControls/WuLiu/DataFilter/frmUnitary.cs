@@ -190,7 +190,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
             bool bReturn=false;
             // Compares full type names as strings, so a subclass of one of these controls falls
             // through to the dynamic-control branch.
-            string strType=m_SelectedControl.GetType().ToString();
+            string strType=m_SelectedControl==null ? string.Empty : m_SelectedControl.GetType().ToString();
 
             switch (strType)
             {
@@ -540,7 +540,7 @@ namespace DorleNix.Sys.WinControls.WuLiu.DataFilter
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // Throws a NullReferenceException when no control was selected; the caller reads
+            // With no control selected nothing validates and the form stays open; the caller reads
             // ReturnValue after the form has been hidden.
             if (ValidateControl())
             {
