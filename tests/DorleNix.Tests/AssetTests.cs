@@ -44,6 +44,9 @@ namespace DorleNix.Tests {
 
 				tree.SelectedNode = fn节点(tree, id);
 				Assert.Equal("固定资产", TestUi.Find<DataSelector>(form, "txt科目").Text);
+				TestUi.Find<TextBox>(form, "txt备注").Text = "在用";
+				form.fn保存前台数据();
+				Assert.Equal("在用", ((TreeViewX)tree).SelectRow["备注"]);
 				TestUi.Find<TextBox>(form, "txt资产类别名称").Text = "动力设备";
 				TestUi.Tool(form, "bar资产类别维护", "tool保存");
 				Assert.Equal("动力设备", TestDb.Scalar("SELECT 资产类别名称 FROM ZC资产类别树 WHERE 资产类别ID = @p0", id));
@@ -137,6 +140,29 @@ namespace DorleNix.Tests {
 				tree.SelectedNode = fn节点(tree, "01");
 			});
 			Assert.Equal("口径", TestDb.Scalar("SELECT string_agg(属性名称, ',') FROM ZC资产类别属性 WHERE 资产类别ID = '08'"));
+		}
+
+		[Fact]
+		public void Closing_after_a_typed_remark_or_a_renamed_category_asks_and_saves_it() {
+			TestDb.Exec("INSERT INTO ZC资产类别树 (资产类别ID, 资产类别编码, 资产类别名称, 级别, 末级, 上级) VALUES ('09', '09', '电机', 1, 1, NULL), ('10', '10', '水泵', 1, 1, NULL)");
+			var boxes = TestUi.Answering(DialogResult.Yes, delegate {
+				Frm资产类别维护 form = new Frm资产类别维护();
+				TestUi.Open(form, delegate {
+					TestUi.Find<TreeView>(form, "trv资产类别").SelectedNode = fn节点(TestUi.Find<TreeView>(form, "trv资产类别"), "09");
+					TestUi.Find<TextBox>(form, "txt备注").Text = "高压";
+				});
+				form = new Frm资产类别维护();
+				TestUi.Open(form, delegate {
+					TreeView tree = TestUi.Find<TreeView>(form, "trv资产类别");
+					tree.SelectedNode = fn节点(tree, "10");
+					TestUi.Field<ToolStripMenuItem>(form, "menu重命名").PerformClick();
+					TextBox label = tree.Controls.OfType<TextBox>().Single(t => t.Visible);
+					label.Text = "离心泵";
+					TestUi.Post(label, 0x100, (int)Keys.Enter);  // WM_KEYDOWN
+				});
+			});
+			Assert.Equal(2, boxes.Count);
+			Assert.Equal("高压,离心泵", TestDb.Scalar("SELECT 备注 || ',' || (SELECT 资产类别名称 FROM ZC资产类别树 WHERE 资产类别ID = '10') FROM ZC资产类别树 WHERE 资产类别ID = '09'"));
 		}
 
 		[Fact]

@@ -390,7 +390,10 @@ namespace DorleNix.WinUI.ZiChan2
                 }
                 // The category code box is excluded, so saving never overwrites the code through
                 // this path.
-                fnSaveData("edit", this, trv资产类别.SelectRow, new Control[] { this.txt资产类别编码 });
+                // The subject selector is written to 科目编码 and 科目名称, as fn显示前台数据 shows it.
+                fnSaveData("txt", this, trv资产类别.SelectRow, new Control[] { this.txt资产类别编码, this.txt科目 });
+                trv资产类别.SelectRow["科目编码"] = txt科目.ValueText;
+                trv资产类别.SelectRow["科目名称"] = txt科目.Text;
                 return ReturnValue;
             }
             finally
@@ -601,6 +604,8 @@ namespace DorleNix.WinUI.ZiChan2
                 // The user is asked only when the form flagged an edit and there are pending
                 // changes. Yes saves and accepts the changes, No closes and discards them, and
                 // Cancel keeps the form open.
+                // The boxes reach the selected row first, as in 保存.
+                fn更新数据集();
                 if (bol改变)
                 {
                     if (fnHasChange())
@@ -1022,6 +1027,7 @@ namespace DorleNix.WinUI.ZiChan2
                 // Setting the text under EventLock stops the TextChanged handler from running. The
                 // codes are therefore rebuilt here.
                 txt资产类别名称.Text = e.Label.ToString();
+                bol改变 = true;
                 txt输入码.Text = fn生成拼音码(txt资产类别名称);
                 txt查询码.Text = txt资产类别名称.Text + txt输入码.Text;
             }
