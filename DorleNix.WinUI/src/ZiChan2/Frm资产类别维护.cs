@@ -281,7 +281,7 @@ namespace DorleNix.WinUI.ZiChan2
                     if (container is DataSelector)
                     {
                         // A DataSelector writes two columns, the name plus "ID" and the name plus
-                        // "名称". The txt科目 selector, for example, writes "科目ID" and "科目名称". Both
+                        // "名称". txt科目 is kept out, as its columns are "科目编码" and "科目名称". Both
                         // are rewritten if either one differs.
                         Object containervalue_id = (container as DataSelector).ValueText;
                         Object containervalue_name = ((container as DataSelector)).Text;
